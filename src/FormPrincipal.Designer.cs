@@ -969,6 +969,7 @@ namespace br2fsaaConfig
 			this.checkBoxLockableBackBuffer.Text = "Enabled";
 			this.toolTip1.SetToolTip(this.checkBoxLockableBackBuffer, "This option could fix your problems with the cut scenes. If not, try the Cut Scen" +
         "e tab. Also, this option may decrease performance on many cards.");
+			this.checkBoxLockableBackBuffer.CheckedChanged += new System.EventHandler(this.cambioValorControles);
 			// 
 			// groupBoxBpShaderParams
 			// 
