@@ -82,7 +82,7 @@ public partial class FormPrincipal : Form
                 s = s.Remove(0, prefix.Length);
             }
             // The time is rewritten with ',' as the decimal separator before decimal.Parse, which
-            // reads it with the current culture's number format.
+            // reads it with the es-ES number format, as VarType.parseFloat does.
             string sAux = s.Replace('.', ',');
             string[] lava = sAux.Split(new string[] { ", " }, System.StringSplitOptions.None);
             // -1 means nothing parsed. A bad line leaves the error text in the results box and
@@ -90,7 +90,7 @@ public partial class FormPrincipal : Form
             decimal num = -1;
             try {
                 if (lava.Length > 0) {
-                    num = decimal.Parse(lava[0]);
+                    num = decimal.Parse(lava[0], new System.Globalization.CultureInfo("es-ES"));
                 }
             } catch {
                 textBoxBenchmarkResults.Text = "Error Launching the Benchmark !";
