@@ -80,7 +80,7 @@ namespace br2fsaaConfig.Tests
 					if (!d.Modal) continue;
 					seen.Add(d.Text + ": " + TextOf(d));
 					if (answer != null) answer(d);
-					if (d.Visible) d.DialogResult = DialogResult.Cancel;
+					if (d.DialogResult == DialogResult.None) d.DialogResult = DialogResult.Cancel;
 				}
 			};
 			t.Start();
