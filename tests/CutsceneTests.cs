@@ -6,27 +6,8 @@ using NUnit.Framework;
 namespace br2fsaaConfig.Tests
 {
 	[TestFixture]
-	public class CutsceneTests
+	public class CutsceneTests : FormFixture
 	{
-		FormPrincipal form;
-
-		[TearDown]
-		public void Close()
-		{
-			if (form != null) form.Dispose();
-			form = null;
-		}
-
-		T Get<T>(string name)
-		{
-			return FormDriver.Get<T>(form, name);
-		}
-
-		string ClickSeeing(string button)
-		{
-			return string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Click(form, button); }, null).ToArray());
-		}
-
 		static byte[] Embedded(string name)
 		{
 			using (Stream s = typeof(FormPrincipal).Assembly.GetManifestResourceStream(name))

@@ -104,4 +104,28 @@ namespace br2fsaaConfig.Tests
 			return s;
 		}
 	}
+
+	// A fixture whose tests each open the main window in form; it is closed after each test.
+	public abstract class FormFixture
+	{
+		protected FormPrincipal form;
+
+		[NUnit.Framework.TearDown]
+		public void CloseForm()
+		{
+			if (form != null) form.Dispose();
+			form = null;
+		}
+
+		protected T Get<T>(string name)
+		{
+			return FormDriver.Get<T>(form, name);
+		}
+
+		// Clicks the button and returns what the boxes it opened said.
+		protected string ClickSeeing(string button)
+		{
+			return string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Click(form, button); }, null).ToArray());
+		}
+	}
 }

@@ -8,17 +8,8 @@ using NUnit.Framework;
 namespace br2fsaaConfig.Tests
 {
 	[TestFixture]
-	public class HDTests
+	public class HDTests : FormFixture
 	{
-		FormPrincipal form;
-
-		[TearDown]
-		public void Close()
-		{
-			if (form != null) form.Dispose();
-			form = null;
-		}
-
 		ListView List
 		{
 			get { return FormDriver.Get<ListView>(form, "listViewResources"); }

@@ -6,22 +6,8 @@ using NUnit.Framework;
 namespace br2fsaaConfig.Tests
 {
 	[TestFixture]
-	public class SettingsTests
+	public class SettingsTests : FormFixture
 	{
-		FormPrincipal form;
-
-		[TearDown]
-		public void Close()
-		{
-			if (form != null) form.Dispose();
-			form = null;
-		}
-
-		T Get<T>(string name)
-		{
-			return FormDriver.Get<T>(form, name);
-		}
-
 		[Test]
 		public void LoadShowsIniValuesInEveryTab()
 		{
@@ -147,13 +133,13 @@ namespace br2fsaaConfig.Tests
 		{
 			form = FormDriver.Open(null);
 			File.Delete(Path.Combine(FormDriver.Dir, "br2.exe"));
-			string seen = string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Click(form, "buttonSaveConfig"); }, null).ToArray());
-			StringAssert.Contains("BloodRayne 2 not found", seen);
+			string seen = ClickSeeing("buttonSaveConfig");
+			StringAssert.Contains("executables in the folder where you placed this software", seen);
 			Assert.IsTrue(File.Exists(FormDriver.IniPath));
 			File.Delete(FormDriver.IniPath);
 			Directory.CreateDirectory(FormDriver.IniPath);
 			try {
-				seen = string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Click(form, "buttonSaveConfig"); }, null).ToArray());
+				seen = ClickSeeing("buttonSaveConfig");
 				StringAssert.Contains("Error saving file", seen);
 			} finally {
 				Directory.Delete(FormDriver.IniPath);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -8,7 +7,7 @@ using NUnit.Framework;
 namespace br2fsaaConfig.Tests
 {
 	[TestFixture]
-	public class StartTests
+	public class StartTests : FormFixture
 	{
 		// Runs the program's Main as its user starts it; act is called with each open form, once a
 		// tenth of a second, and whatever is still open after five seconds is closed.
@@ -53,14 +52,10 @@ namespace br2fsaaConfig.Tests
 		[Test]
 		public void HomePageShowsItsAddressWhereNoBrowserOpens()
 		{
-			FormPrincipal form = FormDriver.Open(null);
-			try {
-				string seen = string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Click(form, "buttonUpdate"); }, null).ToArray());
-				StringAssert.Contains("Error Opening Default Browser", seen);
-				StringAssert.Contains(FormDriver.Get<string>(form, "homePage"), seen);
-			} finally {
-				form.Dispose();
-			}
+			form = FormDriver.Open(null);
+			string seen = ClickSeeing("buttonUpdate");
+			StringAssert.Contains("Error Opening Default Browser", seen);
+			StringAssert.Contains(Get<string>("homePage"), seen);
 		}
 	}
 }

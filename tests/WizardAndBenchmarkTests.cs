@@ -7,22 +7,8 @@ using NUnit.Framework;
 namespace br2fsaaConfig.Tests
 {
 	[TestFixture]
-	public class WizardAndBenchmarkTests
+	public class WizardAndBenchmarkTests : FormFixture
 	{
-		FormPrincipal form;
-
-		[TearDown]
-		public void Close()
-		{
-			if (form != null) form.Dispose();
-			form = null;
-		}
-
-		T Get<T>(string name)
-		{
-			return FormDriver.Get<T>(form, name);
-		}
-
 		[Test]
 		public void AutoConfigAppliesThePresetOfTheAnswersAndCancelChangesNothing()
 		{
@@ -110,7 +96,7 @@ namespace br2fsaaConfig.Tests
 			string exe = Path.Combine(FormDriver.Dir, "br2perlin.exe");
 			File.Move(exe, exe + ".away");
 			try {
-				string seen = string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Click(form, "buttonBenchmarkRun"); }, null).ToArray());
+				string seen = ClickSeeing("buttonBenchmarkRun");
 				StringAssert.Contains("br2perlin.exe not found", seen);
 			} finally {
 				File.Move(exe + ".away", exe);
