@@ -52,9 +52,8 @@ namespace br2fsaaConfig.Tests
 			Assert.AreEqual("", Get<TextBox>("textBoxVideoPlayerParams").Text);
 		}
 
-		// The "..." file dialog can't be clicked here: the path is typed where it would put it.
 		[Test]
-		public void TestLaunchesTheTypedPlayerAndWriteSavesCutsceneIni()
+		public void BrowseTestAndWriteUseTheChosenPlayer()
 		{
 			form = FormDriver.Open(null);
 			string record = Path.Combine(FormDriver.Dir, "player-args.txt");
@@ -63,7 +62,9 @@ namespace br2fsaaConfig.Tests
 			File.Delete(record);
 			System.Diagnostics.Process.Start("chmod", "+x " + player).WaitForExit();
 			Get<RadioButton>("radioButtonVP5custom").Checked = true;
-			Get<TextBox>("textBoxVideoPlayerPath").Text = player;
+			FormDriver.WithDialogs(delegate { FormDriver.Click(form, "buttonSelectVideoPlayerPath"); },
+				delegate(Form d) { FormDriver.TypeFileName(d, player); });
+			Assert.AreEqual(player, Get<TextBox>("textBoxVideoPlayerPath").Text);
 			Get<TextBox>("textBoxVideoPlayerParams").Text = "/fullscreen /play";
 			Assert.AreEqual("", ClickSeeing("buttonTestVideoPlayer"));
 			CollectionAssert.AreEqual(new string[] { "/fullscreen", "/play", Path.Combine(FormDriver.Dir, @"video\A1S01P06.mpg") },

@@ -89,6 +89,21 @@ namespace br2fsaaConfig.Tests
 			return seen;
 		}
 
+		// Answers an open or save file dialog as a user does: types text into its file name box
+		// and presses Open.
+		public static void TypeFileName(Form dialog, string text)
+		{
+			foreach (Control c in dialog.Controls)
+				if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = text;
+			Press(dialog, "Open");
+		}
+
+		public static void Press(Form dialog, string button)
+		{
+			foreach (Control c in dialog.Controls)
+				if (c is Button && c.Text == button) ((Button)c).PerformClick();
+		}
+
 		static IEnumerable<Form> OpenForms()
 		{
 			foreach (Form d in Application.OpenForms) yield return d;

@@ -38,27 +38,32 @@ namespace br2fsaaConfig.Tests
 			return string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Call(form, "listViewResources_DragDrop", List, e); }, null).ToArray());
 		}
 
-		// Files are added the way the file dialog and a drop both hand them on: dropped as a
-		// file list onto the list.
 		[Test]
-		public void DropMoveRemoveAndSaveTheResourceList()
+		public void AddDropMoveRemoveAndSaveTheResourceList()
 		{
 			form = FormDriver.Open(null);
 			CollectionAssert.AreEqual(new string[] { "HD0201.zip", "HD0200.zip", "HD0101.zip", "HD0100.zip" }, Paths());
 			FormDriver.Click(form, "buttonResourceClearList");
 			Assert.AreEqual(0, List.Items.Count);
-			string inside = Path.Combine(Path.Combine(FormDriver.Dir, "packs"), "a.zip");
-			string seen = Drop(new DataObject(DataFormats.FileDrop, new string[] { inside, "/other/b.zip", "/other dir/c.zip", "/other/d.zip" }), 0, 0);
+			string packs = Path.Combine(FormDriver.Dir, "packs");
+			Directory.CreateDirectory(packs);
+			File.WriteAllText(Path.Combine(packs, "a.zip"), "");
+			File.WriteAllText(Path.Combine(packs, "e.zip"), "");
+			FormDriver.WithDialogs(delegate { FormDriver.Click(form, "buttonResourceAdd"); }, delegate(Form d) {
+				FormDriver.TypeFileName(d, "\"" + Path.Combine(packs, "a.zip") + "\" \"" + Path.Combine(packs, "e.zip") + "\"");
+			});
+			string seen = Drop(new DataObject(DataFormats.FileDrop, new string[] { "/other/b.zip", "/other dir/c.zip", "/other/d.zip" }), 0, 0);
 			StringAssert.Contains("Invalid Path", seen);
-			CollectionAssert.AreEqual(new string[] { Path.Combine("packs", "a.zip"), "/other/b.zip", "/other/d.zip" }, Paths());
+			string a = Path.Combine("packs", "a.zip"), e = Path.Combine("packs", "e.zip");
+			CollectionAssert.AreEqual(new string[] { a, e, "/other/b.zip", "/other/d.zip" }, Paths());
 			Assert.AreEqual("a.zip", List.Items[0].SubItems[1].Text);
 
-			Select(1, 2);
+			Select(2, 3);
 			FormDriver.Click(form, "buttonResourceMoveUp");
-			CollectionAssert.AreEqual(new string[] { "/other/b.zip", "/other/d.zip", Path.Combine("packs", "a.zip") }, Paths());
+			CollectionAssert.AreEqual(new string[] { a, "/other/b.zip", "/other/d.zip", e }, Paths());
 			FormDriver.Click(form, "buttonResourceMoveDown");
-			CollectionAssert.AreEqual(new string[] { Path.Combine("packs", "a.zip"), "/other/b.zip", "/other/d.zip" }, Paths());
-			Select(0);
+			CollectionAssert.AreEqual(new string[] { a, e, "/other/b.zip", "/other/d.zip" }, Paths());
+			Select(0, 1);
 			FormDriver.Click(form, "buttonResourceRemove");
 			FormDriver.Click(form, "buttonSaveConfig");
 			CollectionAssert.AreEqual(new string[] { "resource = /other/b.zip", "resource = /other/d.zip" },

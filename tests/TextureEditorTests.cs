@@ -16,8 +16,13 @@ namespace br2fsaaConfig.Tests
 			return f;
 		}
 
-		// The file and folder dialogs can't be clicked here: their answers go where each dialog
-		// puts them (cargarIniHD's argument, hdFolder, outputFolder).
+		// The folder dialogs open at a folder set beforehand, and are answered with OK.
+		static void ChooseFolder(FormTextureEditor editor, string dialog, string button, string folder)
+		{
+			FormDriver.Get<FolderBrowserDialog>(editor, dialog).SelectedPath = folder;
+			FormDriver.WithDialogs(delegate { FormDriver.Click(editor, button); }, delegate(Form d) { FormDriver.Press(d, "OK"); });
+		}
+
 		[Test]
 		public void OpenListsTexturesAndCopyTakesOwnOrOtherTiers()
 		{
@@ -35,7 +40,7 @@ namespace br2fsaaConfig.Tests
 			using (FormTextureEditor editor = new FormTextureEditor())
 			{
 				editor.Show();
-				FormDriver.Call(editor, "cargarIniHD", ini);
+				FormDriver.WithDialogs(delegate { FormDriver.Click(editor, "buttonOpenHDIni"); }, delegate(Form d) { FormDriver.TypeFileName(d, ini); });
 				ListView list = FormDriver.Get<ListView>(editor, "listViewTextures");
 				Assert.AreEqual(3, list.Items.Count);
 				Assert.AreEqual("tex1", list.Items[0].SubItems[0].Text);
@@ -43,11 +48,12 @@ namespace br2fsaaConfig.Tests
 				Assert.AreEqual("0xDEADBEEF", list.Items[1].SubItems[1].Text);
 				Assert.AreEqual("3", list.Items[2].SubItems[2].Text);
 
-				typeof(FormTextureEditor).GetField("hdFolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(editor, hd);
+				ChooseFolder(editor, "folderBrowserDialogHD", "buttonSelectHDFolder", hd);
 				FormDriver.Click(editor, "buttonCopy");
-				Assert.IsFalse(Directory.Exists(Path.Combine(root, "out")));
 				string output = Path.Combine(root, "out");
-				typeof(FormTextureEditor).GetField("outputFolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(editor, output);
+				Assert.IsFalse(Directory.Exists(output));
+				Directory.CreateDirectory(output);
+				ChooseFolder(editor, "folderBrowserDialogOutput", "buttonSelectOutputFolder", output);
 				FormDriver.Click(editor, "buttonCopy");
 				CollectionAssert.AreEqual(new string[] { Path.Combine("LOW", "tex1.DDS"), Path.Combine("MEDIUM", "tex2.DDS") }, Files(output));
 				Directory.Delete(output, true);
