@@ -140,7 +140,13 @@ namespace br2fsaaConfig.Tests
 		// Clicks the button and returns what the boxes it opened said.
 		protected string ClickSeeing(string button)
 		{
-			return string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Click(form, button); }, null).ToArray());
+			return Seeing(delegate { FormDriver.Click(form, button); });
+		}
+
+		// Runs action and returns what the boxes it opened said.
+		protected static string Seeing(Action action)
+		{
+			return string.Join("|", FormDriver.WithDialogs(action, null).ToArray());
 		}
 	}
 }

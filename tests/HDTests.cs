@@ -35,7 +35,7 @@ namespace br2fsaaConfig.Tests
 		string Drop(IDataObject data, int x, int y)
 		{
 			DragEventArgs e = new DragEventArgs(data, 0, x, y, DragDropEffects.Copy | DragDropEffects.Move, DragDropEffects.None);
-			return string.Join("|", FormDriver.WithDialogs(delegate { FormDriver.Call(form, "listViewResources_DragDrop", List, e); }, null).ToArray());
+			return Seeing(delegate { FormDriver.Call(form, "listViewResources_DragDrop", List, e); });
 		}
 
 		[Test]
