@@ -46,7 +46,7 @@ public partial class FormPrincipal : Form
 
             System.Diagnostics.Process p = new Process();
             p.StartInfo.CreateNoWindow = true;
-            p.StartInfo.FileName = progName;
+            p.StartInfo.FileName = Path.Combine(getProgramPath(), progName);
             p.StartInfo.UseShellExecute = false;
             p.StartInfo.RedirectStandardOutput = true;
             p.OutputDataReceived += new DataReceivedEventHandler(p_OutputDataReceived);

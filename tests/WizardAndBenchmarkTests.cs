@@ -55,7 +55,11 @@ namespace br2fsaaConfig.Tests
 		{
 			form = FormDriver.Open(null);
 			Get<ListBox>("listBoxBechmarkType").SelectedIndex = 0;
-			FormDriver.Click(form, "buttonBenchmarkRun");
+			// Started from another folder, the program still runs br2perlin.exe from its own.
+			string folder = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = System.IO.Path.GetTempPath();
+			try { FormDriver.Click(form, "buttonBenchmarkRun"); }
+			finally { Environment.CurrentDirectory = folder; }
 			string result = Get<TextBox>("textBoxBenchmarkResults").Text;
 			StringAssert.StartsWith("Total Time: ", result);
 			decimal time = decimal.Parse(result.Substring(12), CultureInfo.InvariantCulture);
