@@ -104,7 +104,7 @@ namespace br2fsaaConfig.Tests
 				if (c is Button && c.Text == button) ((Button)c).PerformClick();
 		}
 
-		static IEnumerable<Form> OpenForms()
+		public static IEnumerable<Form> OpenForms()
 		{
 			foreach (Form d in Application.OpenForms) yield return d;
 		}

@@ -12,7 +12,7 @@ namespace br2fsaaConfig.Tests
 	{
 		ListView List
 		{
-			get { return FormDriver.Get<ListView>(form, "listViewResources"); }
+			get { return Get<ListView>("listViewResources"); }
 		}
 
 		string[] Paths()

@@ -17,10 +17,9 @@ namespace br2fsaaConfig.Tests
 			Timer t = new Timer();
 			t.Interval = 100;
 			t.Tick += delegate {
-				List<Form> open = new List<Form>();
-				foreach (Form f in Application.OpenForms) open.Add(f);
-				foreach (Form f in open)
-					if (++ticks > 50) f.Close(); else act(f);
+				ticks++;
+				foreach (Form f in new List<Form>(FormDriver.OpenForms()))
+					if (ticks > 50) f.Close(); else act(f);
 			};
 			t.Start();
 			try {
