@@ -62,6 +62,11 @@ public partial class FormPrincipal : Form
                 copyBenchmarkLines();
             }
 
+            // The timed wait can return before the last output events have been raised; the
+            // untimed one also waits for the end of the redirected output.
+            p.WaitForExit();
+            p.Dispose();
+
             // Copy once more after exit so the final line is shown. The last collected line is
             // taken as the one holding the total time.
             copyBenchmarkLines();

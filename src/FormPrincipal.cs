@@ -482,16 +482,18 @@ namespace br2fsaaConfig
 			// Resources are looked up only in the executing assembly, so resourceName must match
 			// one of its manifest resource names exactly, as GetManifestResourceNames lists them.
 			System.Reflection.Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
+			System.IO.Stream resFilestream = null;
+			System.IO.FileStream fs = null;
 
 			try
 			{
 				// GetManifestResourceStream returns null for an unknown name. The first Read then
 				// throws, and the catch below turns that into a false return.
-				System.IO.Stream resFilestream = a.GetManifestResourceStream(resourceName);
+				resFilestream = a.GetManifestResourceStream(resourceName);
 				// FileMode.Create creates the file or truncates an existing one. This happens
 				// before the first byte is read, so a false return can still leave the target file
 				// on disk.
-				System.IO.FileStream fs = new System.IO.FileStream(outFilename, System.IO.FileMode.Create);
+				fs = new System.IO.FileStream(outFilename, System.IO.FileMode.Create);
 				int bytesRead;
 				// Read may return fewer bytes than asked for. A 150,000-byte resource is read as
 				// 65,536 + 65,536 + 18,928 bytes, then a final 0.
@@ -517,6 +519,12 @@ namespace br2fsaaConfig
 				// Every failure ends here: an unknown resource, a path that cannot be created, or
 				// a write error. The caller gets only false, with no detail.
 				return false;
+			}
+			finally
+			{
+				// Both streams are released on every path, so a failed call leaves no file locked.
+				if (fs != null) fs.Close();
+				if (resFilestream != null) resFilestream.Close();
 			}
 			return true;
 		}

@@ -109,6 +109,7 @@ namespace br2fsaaConfig
                     break;
                 default:
                     hexValue = (int)o;
+                    hexString = getHexString(hexValue, 8, true);
                     break;
             }
         }
@@ -215,8 +216,7 @@ namespace br2fsaaConfig
         }
 
         /// <summary>
-        /// Writes hexString, not hexValue, so a setValue(0, ...) shows up here only after the
-        /// string is rebuilt.
+        /// Writes hexString, which setValue(0, ...) and parseValuesString rebuild from hexValue.
         /// </summary>
         public override string getStringOfValues()
         {
