@@ -1,993 +1,1034 @@
+using System;
+using System.IO;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Security.Permissions;
+using System.Collections.Generic;
+using System.Text;
+
 namespace br2fsaaConfig
 {
-	using System;
-	using System.Drawing;
-	using System.ComponentModel;
-	using System.Windows.Forms;
-	
-	public partial class FormPrincipal 
+	/// <summary>
+	/// One resource entry; every field stays public text and is stored exactly as passed.
+	/// </summary>
+	public class ResourceFiles
 	{
+		#region public fields
+		public string path;
+		public string name;
+		public string title;
 		/// <summary>
-		/// Decimal flags 65536 set scale 1, giving step 0.1; -2147483648 makes minimums -999.
+		/// Priority is kept as text, so any numeric use must parse it.
 		/// </summary>
-		void InitializeComponentPart4()
+		public string priority;
+		#endregion
+		public ResourceFiles(string Path,
+							 string Name,
+							 string Title,
+							 string Priority)
 		{
+
+			path = Path;
+			name = Name;
+			title = Title;
+			priority = Priority;
+		}
+	}
+
+
+	public partial class FormPrincipal : System.Windows.Forms.Form
+	{
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPrincipal));
-			this.groupBoxBpPerlinParams.Text = "Perlin Params";
-			this.toolTip1.SetToolTip(this.groupBoxBpPerlinParams, "Controls de Perlin Generator params.");
-			this.numericUpDownBpPerlinN.Location = new System.Drawing.Point(328, 40);
-			this.numericUpDownBpPerlinN.Maximum = new decimal(new int[] {
-																																		 999999,
-																																		 0,
-																																		 0,
-																																		 0});
-			this.numericUpDownBpPerlinN.Name = "numericUpDownBpPerlinN";
-			this.numericUpDownBpPerlinN.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownBpPerlinN.TabIndex = 11;
-			this.numericUpDownBpPerlinN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownBpPerlinN.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownBpPerlinRange.DecimalPlaces = 3;
-			this.numericUpDownBpPerlinRange.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownBpPerlinRange.Location = new System.Drawing.Point(264, 40);
-			this.numericUpDownBpPerlinRange.Maximum = new decimal(new int[] {
-																																			999,
-																																			0,
-																																			0,
-																																			0});
-			this.numericUpDownBpPerlinRange.Name = "numericUpDownBpPerlinRange";
-			this.numericUpDownBpPerlinRange.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownBpPerlinRange.TabIndex = 9;
-			this.numericUpDownBpPerlinRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownBpPerlinRange.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownBpPerlinOffset.DecimalPlaces = 3;
-			this.numericUpDownBpPerlinOffset.Increment = new decimal(new int[] {
-																																					 1,
-																																					 0,
-																																					 0,
-																																					 65536});
-			this.numericUpDownBpPerlinOffset.Location = new System.Drawing.Point(200, 40);
-			this.numericUpDownBpPerlinOffset.Maximum = new decimal(new int[] {
-																																				 999,
-																																				 0,
-																																				 0,
-																																				 0});
-			this.numericUpDownBpPerlinOffset.Name = "numericUpDownBpPerlinOffset";
-			this.numericUpDownBpPerlinOffset.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownBpPerlinOffset.TabIndex = 7;
-			this.numericUpDownBpPerlinOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownBpPerlinOffset.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownBpPerlinBeta.DecimalPlaces = 3;
-			this.numericUpDownBpPerlinBeta.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownBpPerlinBeta.Location = new System.Drawing.Point(136, 40);
-			this.numericUpDownBpPerlinBeta.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownBpPerlinBeta.Name = "numericUpDownBpPerlinBeta";
-			this.numericUpDownBpPerlinBeta.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownBpPerlinBeta.TabIndex = 5;
-			this.numericUpDownBpPerlinBeta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownBpPerlinBeta.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownBpPerlinAlpha.DecimalPlaces = 3;
-			this.numericUpDownBpPerlinAlpha.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownBpPerlinAlpha.Location = new System.Drawing.Point(72, 40);
-			this.numericUpDownBpPerlinAlpha.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownBpPerlinAlpha.Name = "numericUpDownBpPerlinAlpha";
-			this.numericUpDownBpPerlinAlpha.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownBpPerlinAlpha.TabIndex = 3;
-			this.numericUpDownBpPerlinAlpha.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownBpPerlinAlpha.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownBpPerlinAmplitude.DecimalPlaces = 3;
-			this.numericUpDownBpPerlinAmplitude.Increment = new decimal(new int[] {
-																																						1,
-																																						0,
-																																						0,
-																																						65536});
-			this.numericUpDownBpPerlinAmplitude.Location = new System.Drawing.Point(8, 40);
-			this.numericUpDownBpPerlinAmplitude.Maximum = new decimal(new int[] {
-																																					999,
-																																					0,
-																																					0,
-																																					0});
-			this.numericUpDownBpPerlinAmplitude.Name = "numericUpDownBpPerlinAmplitude";
-			this.numericUpDownBpPerlinAmplitude.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownBpPerlinAmplitude.TabIndex = 1;
-			this.numericUpDownBpPerlinAmplitude.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownBpPerlinAmplitude.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.buttonBpPerlinDefaultValues.Location = new System.Drawing.Point(392, 16);
-			this.buttonBpPerlinDefaultValues.Name = "buttonBpPerlinDefaultValues";
-			this.buttonBpPerlinDefaultValues.Size = new System.Drawing.Size(48, 44);
-			this.buttonBpPerlinDefaultValues.TabIndex = 12;
-			this.buttonBpPerlinDefaultValues.Text = "Default Values";
-			this.toolTip1.SetToolTip(this.buttonBpPerlinDefaultValues, "Sets the Default Values. HIGHLY RECOMMENDED !");
-			this.buttonBpPerlinDefaultValues.Click += new System.EventHandler(this.buttonBpPerlinDefaultValues_Click);
-			this.label73.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label73.Location = new System.Drawing.Point(328, 16);
-			this.label73.Name = "label73";
-			this.label73.Size = new System.Drawing.Size(56, 24);
-			this.label73.TabIndex = 10;
-			this.label73.Text = "N";
-			this.label73.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label73, "N is the number of harmonics or iterations. More Iterations will need more CPU tim" +
-					"e.");
-			this.label74.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label74.Location = new System.Drawing.Point(264, 16);
-			this.label74.Name = "label74";
-			this.label74.Size = new System.Drawing.Size(56, 24);
-			this.label74.TabIndex = 8;
-			this.label74.Text = "Range";
-			this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label74, "Range is the difference between the max and min values of the function (using [Mi" +
-					"nZ, MaxZ] domain).");
-			this.label75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label75.Location = new System.Drawing.Point(200, 16);
-			this.label75.Name = "label75";
-			this.label75.Size = new System.Drawing.Size(56, 24);
-			this.label75.TabIndex = 6;
-			this.label75.Text = "Offset";
-			this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label75, "Offset is the value to add to make the result a positive value.");
-			this.label76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label76.Location = new System.Drawing.Point(136, 16);
-			this.label76.Name = "label76";
-			this.label76.Size = new System.Drawing.Size(56, 24);
-			this.label76.TabIndex = 4;
-			this.label76.Text = "Beta";
-			this.label76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label76, "Beta is the harmonic scaling/spacing of the function.");
-			this.label77.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label77.Location = new System.Drawing.Point(72, 16);
-			this.label77.Name = "label77";
-			this.label77.Size = new System.Drawing.Size(56, 24);
-			this.label77.TabIndex = 2;
-			this.label77.Text = "Alpha";
-			this.label77.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label77, "Alpha is the weight of the sum of harmonics. As it approaches to 1, the function" +
-					" will be noisier.");
-			this.label78.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label78.Location = new System.Drawing.Point(8, 16);
-			this.label78.Name = "label78";
-			this.label78.Size = new System.Drawing.Size(56, 24);
-			this.label78.TabIndex = 0;
-			this.label78.Text = "Amplitude";
-			this.label78.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label78, "Amplitude of the wave.");
-			this.comboBoxEnhancedBloodPool.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxEnhancedBloodPool.Items.AddRange(new object[] {
-																																		 "Default",
-																																		 "Refraction",
-																																		 "Refraction & FX"});
-			this.comboBoxEnhancedBloodPool.Location = new System.Drawing.Point(272, 16);
-			this.comboBoxEnhancedBloodPool.Name = "comboBoxEnhancedBloodPool";
-			this.comboBoxEnhancedBloodPool.Size = new System.Drawing.Size(120, 21);
-			this.comboBoxEnhancedBloodPool.TabIndex = 38;
-			this.toolTip1.SetToolTip(this.comboBoxEnhancedBloodPool, resources.GetString("comboBoxEnhancedBloodPool.ToolTip"));
-			this.comboBoxEnhancedBloodPool.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
-			this.textBoxMBbigBloodPools.Location = new System.Drawing.Point(400, 16);
-			this.textBoxMBbigBloodPools.Name = "textBoxMBbigBloodPools";
-			this.textBoxMBbigBloodPools.ReadOnly = true;
-			this.textBoxMBbigBloodPools.Size = new System.Drawing.Size(48, 20);
-			this.textBoxMBbigBloodPools.TabIndex = 39;
-			this.textBoxMBbigBloodPools.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.toolTip1.SetToolTip(this.textBoxMBbigBloodPools, "Video memory used by the Enhanced Blood Pools.");
-			this.comboBoxBigBloodPool.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxBigBloodPool.Items.AddRange(new object[] {
-																																"Disabled",
-																																"512x512",
-																																"1024x1024",
-																																"2048x2048",
-																																"4096x4096",
-																																"Full Screen Size"});
-			this.comboBoxBigBloodPool.Location = new System.Drawing.Point(80, 16);
-			this.comboBoxBigBloodPool.Name = "comboBoxBigBloodPool";
-			this.comboBoxBigBloodPool.Size = new System.Drawing.Size(120, 21);
-			this.comboBoxBigBloodPool.TabIndex = 37;
-			this.toolTip1.SetToolTip(this.comboBoxBigBloodPool, "Increases the resolution and quality of the blood pools reflections.");
-			this.comboBoxBigBloodPool.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
-			this.groupBoxAvShaderParams.Controls.Add(this.numericUpDownAvShaderBump);
-			this.groupBoxAvShaderParams.Controls.Add(this.numericUpDownAvShaderScale);
-			this.groupBoxAvShaderParams.Controls.Add(this.numericUpDownAvShaderMaxZ);
-			this.groupBoxAvShaderParams.Controls.Add(this.numericUpDownAvShaderMinZ);
-			this.groupBoxAvShaderParams.Controls.Add(this.numericUpDownAvShaderSpeed);
-			this.groupBoxAvShaderParams.Controls.Add(this.comboBoxAvShaderSize);
-			this.groupBoxAvShaderParams.Controls.Add(this.buttonAvShaderDefaultValues);
-			this.groupBoxAvShaderParams.Controls.Add(this.label81);
-			this.groupBoxAvShaderParams.Controls.Add(this.label82);
-			this.groupBoxAvShaderParams.Controls.Add(this.label83);
-			this.groupBoxAvShaderParams.Controls.Add(this.label84);
-			this.groupBoxAvShaderParams.Controls.Add(this.label85);
-			this.groupBoxAvShaderParams.Controls.Add(this.label86);
-			this.groupBoxAvShaderParams.Location = new System.Drawing.Point(8, 128);
-			this.groupBoxAvShaderParams.Name = "groupBoxAvShaderParams";
-			this.groupBoxAvShaderParams.Size = new System.Drawing.Size(448, 72);
-			this.groupBoxAvShaderParams.TabIndex = 48;
-			this.groupBoxAvShaderParams.TabStop = false;
-			this.groupBoxAvShaderParams.Text = "Shader Params";
-			this.toolTip1.SetToolTip(this.groupBoxAvShaderParams, "Controls the shader params of the refraction effect.");
-			this.numericUpDownAvShaderBump.DecimalPlaces = 3;
-			this.numericUpDownAvShaderBump.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownAvShaderBump.Location = new System.Drawing.Point(328, 40);
-			this.numericUpDownAvShaderBump.Maximum = new decimal(new int[] {
-																																			 8,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownAvShaderBump.Name = "numericUpDownAvShaderBump";
-			this.numericUpDownAvShaderBump.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvShaderBump.TabIndex = 11;
-			this.numericUpDownAvShaderBump.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvShaderBump.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvShaderScale.DecimalPlaces = 3;
-			this.numericUpDownAvShaderScale.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownAvShaderScale.Location = new System.Drawing.Point(200, 40);
-			this.numericUpDownAvShaderScale.Maximum = new decimal(new int[] {
-																																				999,
-																																				0,
-																																				0,
-																																				0});
-			this.numericUpDownAvShaderScale.Name = "numericUpDownAvShaderScale";
-			this.numericUpDownAvShaderScale.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvShaderScale.TabIndex = 7;
-			this.numericUpDownAvShaderScale.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvShaderScale.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvShaderMaxZ.DecimalPlaces = 3;
-			this.numericUpDownAvShaderMaxZ.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownAvShaderMaxZ.Location = new System.Drawing.Point(136, 40);
-			this.numericUpDownAvShaderMaxZ.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownAvShaderMaxZ.Minimum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 -2147483648});
-			this.numericUpDownAvShaderMaxZ.Name = "numericUpDownAvShaderMaxZ";
-			this.numericUpDownAvShaderMaxZ.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvShaderMaxZ.TabIndex = 5;
-			this.numericUpDownAvShaderMaxZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvShaderMaxZ.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvShaderMinZ.DecimalPlaces = 3;
-			this.numericUpDownAvShaderMinZ.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownAvShaderMinZ.Location = new System.Drawing.Point(72, 40);
-			this.numericUpDownAvShaderMinZ.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownAvShaderMinZ.Minimum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 -2147483648});
-			this.numericUpDownAvShaderMinZ.Name = "numericUpDownAvShaderMinZ";
-			this.numericUpDownAvShaderMinZ.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvShaderMinZ.TabIndex = 3;
-			this.numericUpDownAvShaderMinZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvShaderMinZ.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvShaderSpeed.DecimalPlaces = 3;
-			this.numericUpDownAvShaderSpeed.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownAvShaderSpeed.Location = new System.Drawing.Point(8, 40);
-			this.numericUpDownAvShaderSpeed.Maximum = new decimal(new int[] {
-																																				999,
-																																				0,
-																																				0,
-																																				0});
-			this.numericUpDownAvShaderSpeed.Name = "numericUpDownAvShaderSpeed";
-			this.numericUpDownAvShaderSpeed.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvShaderSpeed.TabIndex = 1;
-			this.numericUpDownAvShaderSpeed.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvShaderSpeed.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.comboBoxAvShaderSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxAvShaderSize.Items.AddRange(new object[] {
-																															"64",
-																															"128",
-																															"256",
-																															"512",
-																															"1024"});
-			this.comboBoxAvShaderSize.Location = new System.Drawing.Point(264, 40);
-			this.comboBoxAvShaderSize.Name = "comboBoxAvShaderSize";
-			this.comboBoxAvShaderSize.Size = new System.Drawing.Size(56, 21);
-			this.comboBoxAvShaderSize.TabIndex = 9;
-			this.comboBoxAvShaderSize.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
-			this.buttonAvShaderDefaultValues.Location = new System.Drawing.Point(392, 16);
-			this.buttonAvShaderDefaultValues.Name = "buttonAvShaderDefaultValues";
-			this.buttonAvShaderDefaultValues.Size = new System.Drawing.Size(48, 44);
-			this.buttonAvShaderDefaultValues.TabIndex = 12;
-			this.buttonAvShaderDefaultValues.Text = "Default Values";
-			this.toolTip1.SetToolTip(this.buttonAvShaderDefaultValues, "Sets the Default Values. HIGHLY RECOMMENDED !");
-			this.buttonAvShaderDefaultValues.Click += new System.EventHandler(this.buttonAvShaderDefaultValues_Click);
-			this.label81.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label81.Location = new System.Drawing.Point(328, 16);
-			this.label81.Name = "label81";
-			this.label81.Size = new System.Drawing.Size(56, 24);
-			this.label81.TabIndex = 10;
-			this.label81.Text = "Bump";
-			this.label81.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label81, "Bump power value to use. This will enhance even more the relief of the blood fiel" +
-					"d.");
-			this.label82.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label82.Location = new System.Drawing.Point(264, 16);
-			this.label82.Name = "label82";
-			this.label82.Size = new System.Drawing.Size(56, 24);
-			this.label82.TabIndex = 8;
-			this.label82.Text = "Size";
-			this.label82.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label82, "Size of the refraction texture to generate. Bigger textures will need more CPU t" +
-					"ime and VRAM.");
-			this.label83.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label83.Location = new System.Drawing.Point(200, 16);
-			this.label83.Name = "label83";
-			this.label83.Size = new System.Drawing.Size(56, 24);
-			this.label83.TabIndex = 6;
-			this.label83.Text = "Scale";
-			this.label83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label83, "Controls how big or small will be the refraction texture compared to the screen " +
-					"area.");
-			this.label84.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label84.Location = new System.Drawing.Point(136, 16);
-			this.label84.Name = "label84";
-			this.label84.Size = new System.Drawing.Size(56, 24);
-			this.label84.TabIndex = 4;
-			this.label84.Text = "Max Z";
-			this.label84.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label84, "Maximum Z value to use in the Perlin3D function.");
-			this.label85.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label85.Location = new System.Drawing.Point(72, 16);
-			this.label85.Name = "label85";
-			this.label85.Size = new System.Drawing.Size(56, 24);
-			this.label85.TabIndex = 2;
-			this.label85.Text = "Min Z";
-			this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label85, "Minimum Z value to use in the Perlin3D function.");
-			this.label86.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label86.Location = new System.Drawing.Point(8, 16);
-			this.label86.Name = "label86";
-			this.label86.Size = new System.Drawing.Size(56, 24);
-			this.label86.TabIndex = 0;
-			this.label86.Text = "Speed";
-			this.label86.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label86, "Time in Seconds to complete a loop between MinZ and MaxZ values.");
-			this.groupBoxAvPerlinParams.Controls.Add(this.numericUpDownAvPerlinN);
-			this.groupBoxAvPerlinParams.Controls.Add(this.numericUpDownAvPerlinRange);
-			this.groupBoxAvPerlinParams.Controls.Add(this.numericUpDownAvPerlinOffset);
-			this.groupBoxAvPerlinParams.Controls.Add(this.numericUpDownAvPerlinBeta);
-			this.groupBoxAvPerlinParams.Controls.Add(this.numericUpDownAvPerlinAlpha);
-			this.groupBoxAvPerlinParams.Controls.Add(this.numericUpDownAvPerlinAmplitude);
-			this.groupBoxAvPerlinParams.Controls.Add(this.buttonAvPerlinDefaultValues);
-			this.groupBoxAvPerlinParams.Controls.Add(this.label87);
-			this.groupBoxAvPerlinParams.Controls.Add(this.label88);
-			this.groupBoxAvPerlinParams.Controls.Add(this.label89);
-			this.groupBoxAvPerlinParams.Controls.Add(this.label90);
-			this.groupBoxAvPerlinParams.Controls.Add(this.label91);
-			this.groupBoxAvPerlinParams.Controls.Add(this.label92);
-			this.groupBoxAvPerlinParams.Location = new System.Drawing.Point(8, 48);
-			this.groupBoxAvPerlinParams.Name = "groupBoxAvPerlinParams";
-			this.groupBoxAvPerlinParams.Size = new System.Drawing.Size(448, 72);
-			this.groupBoxAvPerlinParams.TabIndex = 47;
-			this.groupBoxAvPerlinParams.TabStop = false;
-			this.groupBoxAvPerlinParams.Text = "Perlin Params";
-			this.toolTip1.SetToolTip(this.groupBoxAvPerlinParams, "Controls de Perlin Generator params.");
-			this.numericUpDownAvPerlinN.Location = new System.Drawing.Point(328, 40);
-			this.numericUpDownAvPerlinN.Maximum = new decimal(new int[] {
-																																		 999999,
-																																		 0,
-																																		 0,
-																																		 0});
-			this.numericUpDownAvPerlinN.Name = "numericUpDownAvPerlinN";
-			this.numericUpDownAvPerlinN.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvPerlinN.TabIndex = 11;
-			this.numericUpDownAvPerlinN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvPerlinN.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvPerlinRange.DecimalPlaces = 3;
-			this.numericUpDownAvPerlinRange.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownAvPerlinRange.Location = new System.Drawing.Point(264, 40);
-			this.numericUpDownAvPerlinRange.Maximum = new decimal(new int[] {
-																																			999,
-																																			0,
-																																			0,
-																																			0});
-			this.numericUpDownAvPerlinRange.Name = "numericUpDownAvPerlinRange";
-			this.numericUpDownAvPerlinRange.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvPerlinRange.TabIndex = 9;
-			this.numericUpDownAvPerlinRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvPerlinRange.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvPerlinOffset.DecimalPlaces = 3;
-			this.numericUpDownAvPerlinOffset.Increment = new decimal(new int[] {
-																																					 1,
-																																					 0,
-																																					 0,
-																																					 65536});
-			this.numericUpDownAvPerlinOffset.Location = new System.Drawing.Point(200, 40);
-			this.numericUpDownAvPerlinOffset.Maximum = new decimal(new int[] {
-																																				 999,
-																																				 0,
-																																				 0,
-																																				 0});
-			this.numericUpDownAvPerlinOffset.Name = "numericUpDownAvPerlinOffset";
-			this.numericUpDownAvPerlinOffset.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvPerlinOffset.TabIndex = 7;
-			this.numericUpDownAvPerlinOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvPerlinOffset.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvPerlinBeta.DecimalPlaces = 3;
-			this.numericUpDownAvPerlinBeta.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownAvPerlinBeta.Location = new System.Drawing.Point(136, 40);
-			this.numericUpDownAvPerlinBeta.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownAvPerlinBeta.Name = "numericUpDownAvPerlinBeta";
-			this.numericUpDownAvPerlinBeta.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvPerlinBeta.TabIndex = 5;
-			this.numericUpDownAvPerlinBeta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvPerlinBeta.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvPerlinAlpha.DecimalPlaces = 3;
-			this.numericUpDownAvPerlinAlpha.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownAvPerlinAlpha.Location = new System.Drawing.Point(72, 40);
-			this.numericUpDownAvPerlinAlpha.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownAvPerlinAlpha.Name = "numericUpDownAvPerlinAlpha";
-			this.numericUpDownAvPerlinAlpha.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvPerlinAlpha.TabIndex = 3;
-			this.numericUpDownAvPerlinAlpha.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvPerlinAlpha.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownAvPerlinAmplitude.DecimalPlaces = 3;
-			this.numericUpDownAvPerlinAmplitude.Increment = new decimal(new int[] {
-																																						1,
-																																						0,
-																																						0,
-																																						65536});
-			this.numericUpDownAvPerlinAmplitude.Location = new System.Drawing.Point(8, 40);
-			this.numericUpDownAvPerlinAmplitude.Maximum = new decimal(new int[] {
-																																					999,
-																																					0,
-																																					0,
-																																					0});
-			this.numericUpDownAvPerlinAmplitude.Name = "numericUpDownAvPerlinAmplitude";
-			this.numericUpDownAvPerlinAmplitude.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownAvPerlinAmplitude.TabIndex = 1;
-			this.numericUpDownAvPerlinAmplitude.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownAvPerlinAmplitude.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.buttonAvPerlinDefaultValues.Location = new System.Drawing.Point(392, 16);
-			this.buttonAvPerlinDefaultValues.Name = "buttonAvPerlinDefaultValues";
-			this.buttonAvPerlinDefaultValues.Size = new System.Drawing.Size(48, 44);
-			this.buttonAvPerlinDefaultValues.TabIndex = 12;
-			this.buttonAvPerlinDefaultValues.Text = "Default Values";
-			this.toolTip1.SetToolTip(this.buttonAvPerlinDefaultValues, "Sets the Default Values. HIGHLY RECOMMENDED !");
-			this.buttonAvPerlinDefaultValues.Click += new System.EventHandler(this.buttonAvPerlinDefaultValues_Click);
-			this.label87.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label87.Location = new System.Drawing.Point(328, 16);
-			this.label87.Name = "label87";
-			this.label87.Size = new System.Drawing.Size(56, 24);
-			this.label87.TabIndex = 10;
-			this.label87.Text = "N";
-			this.label87.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label87, "N is the number of harmonics or iterations. More Iterations will need more CPU tim" +
-					"e.");
-			this.label88.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label88.Location = new System.Drawing.Point(264, 16);
-			this.label88.Name = "label88";
-			this.label88.Size = new System.Drawing.Size(56, 24);
-			this.label88.TabIndex = 8;
-			this.label88.Text = "Range";
-			this.label88.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label88, "Range is the difference between the max and min values of the function (using [Mi" +
-					"nZ, MaxZ] domain).");
-			this.label89.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label89.Location = new System.Drawing.Point(200, 16);
-			this.label89.Name = "label89";
-			this.label89.Size = new System.Drawing.Size(56, 24);
-			this.label89.TabIndex = 6;
-			this.label89.Text = "Offset";
-			this.label89.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label89, "Offset is the value to add to make the result a positive value.");
-			this.label90.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label90.Location = new System.Drawing.Point(136, 16);
-			this.label90.Name = "label90";
-			this.label90.Size = new System.Drawing.Size(56, 24);
-			this.label90.TabIndex = 4;
-			this.label90.Text = "Beta";
-			this.label90.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label90, "Beta is the harmonic scaling/spacing of the function.");
-			this.label91.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label91.Location = new System.Drawing.Point(72, 16);
-			this.label91.Name = "label91";
-			this.label91.Size = new System.Drawing.Size(56, 24);
-			this.label91.TabIndex = 2;
-			this.label91.Text = "Alpha";
-			this.label91.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label91, "Alpha is the weight of the sum of harmonics. As it approaches to 1, the function" +
-					" will be noisier.");
-			this.label92.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label92.Location = new System.Drawing.Point(8, 16);
-			this.label92.Name = "label92";
-			this.label92.Size = new System.Drawing.Size(56, 24);
-			this.label92.TabIndex = 0;
-			this.label92.Text = "Amplitude";
-			this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label92, "Amplitude of the wave.");
-			this.comboBoxEnhancedAuraVision.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxEnhancedAuraVision.Items.AddRange(new object[] {
-																																		"Default",
-																																		"Underworld"});
-			this.comboBoxEnhancedAuraVision.Location = new System.Drawing.Point(272, 16);
-			this.comboBoxEnhancedAuraVision.Name = "comboBoxEnhancedAuraVision";
-			this.comboBoxEnhancedAuraVision.Size = new System.Drawing.Size(120, 21);
-			this.comboBoxEnhancedAuraVision.TabIndex = 45;
-			this.toolTip1.SetToolTip(this.comboBoxEnhancedAuraVision, "Select the sort of effect that you want to apply to the Aura Vision. If you have" +
-					" watched Underworld Evolution, you\'ll understand.");
-			this.comboBoxEnhancedAuraVision.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
-			this.textBoxMBbigAura.Location = new System.Drawing.Point(400, 16);
-			this.textBoxMBbigAura.Name = "textBoxMBbigAura";
-			this.textBoxMBbigAura.ReadOnly = true;
-			this.textBoxMBbigAura.Size = new System.Drawing.Size(48, 20);
-			this.textBoxMBbigAura.TabIndex = 1;
-			this.textBoxMBbigAura.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.toolTip1.SetToolTip(this.textBoxMBbigAura, "Video memory used by the Enhanced Aura Vision");
-			this.comboBoxBigAura.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxBigAura.Items.AddRange(new object[] {
-																										 "Disabled",
-																										 "512x512",
-																										 "1024x1024",
-																										 "2048x2048",
-																										 "4096x4096",
-																										 "Full Screen Size"});
-			this.comboBoxBigAura.Location = new System.Drawing.Point(80, 16);
-			this.comboBoxBigAura.Name = "comboBoxBigAura";
-			this.comboBoxBigAura.Size = new System.Drawing.Size(120, 21);
-			this.comboBoxBigAura.TabIndex = 0;
-			this.toolTip1.SetToolTip(this.comboBoxBigAura, "Increases the resolution and quality of the Aura Vision power.");
-			this.comboBoxBigAura.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
-			this.comboBoxBigAuraFSAAfix.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxBigAuraFSAAfix.Items.AddRange(new object[] {
-																																"0",
-																																"1",
-																																"2",
-																																"3",
-																																"4",
-																																"5",
-																																"6",
-																																"7",
-																																"8",
-																																"9",
-																																"10",
-																																"11",
-																																"12"});
-			this.comboBoxBigAuraFSAAfix.Location = new System.Drawing.Point(8, 16);
-			this.comboBoxBigAuraFSAAfix.MaxDropDownItems = 16;
-			this.comboBoxBigAuraFSAAfix.Name = "comboBoxBigAuraFSAAfix";
-			this.comboBoxBigAuraFSAAfix.Size = new System.Drawing.Size(216, 21);
-			this.comboBoxBigAuraFSAAfix.TabIndex = 0;
-			this.toolTip1.SetToolTip(this.comboBoxBigAuraFSAAfix, resources.GetString("comboBoxBigAuraFSAAfix.ToolTip"));
-			this.comboBoxBigAuraFSAAfix.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
-			this.textBoxMBGlass.Location = new System.Drawing.Point(400, 16);
-			this.textBoxMBGlass.Name = "textBoxMBGlass";
-			this.textBoxMBGlass.ReadOnly = true;
-			this.textBoxMBGlass.Size = new System.Drawing.Size(48, 20);
-			this.textBoxMBGlass.TabIndex = 38;
-			this.textBoxMBGlass.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.toolTip1.SetToolTip(this.textBoxMBGlass, "Video memory used by the Enhanced Glass.");
-			this.groupBoxEgShaderParams.Controls.Add(this.numericUpDownEgShaderBump);
-			this.groupBoxEgShaderParams.Controls.Add(this.numericUpDownEgShaderScale);
-			this.groupBoxEgShaderParams.Controls.Add(this.numericUpDownEgShaderMaxZ);
-			this.groupBoxEgShaderParams.Controls.Add(this.numericUpDownEgShaderMinZ);
-			this.groupBoxEgShaderParams.Controls.Add(this.numericUpDownEgShaderSpeed);
-			this.groupBoxEgShaderParams.Controls.Add(this.comboBoxEgShaderSize);
-			this.groupBoxEgShaderParams.Controls.Add(this.buttonEgShaderDefaultValues);
-			this.groupBoxEgShaderParams.Controls.Add(this.label95);
-			this.groupBoxEgShaderParams.Controls.Add(this.label96);
-			this.groupBoxEgShaderParams.Controls.Add(this.label97);
-			this.groupBoxEgShaderParams.Controls.Add(this.label98);
-			this.groupBoxEgShaderParams.Controls.Add(this.label99);
-			this.groupBoxEgShaderParams.Controls.Add(this.label100);
-			this.groupBoxEgShaderParams.Location = new System.Drawing.Point(8, 128);
-			this.groupBoxEgShaderParams.Name = "groupBoxEgShaderParams";
-			this.groupBoxEgShaderParams.Size = new System.Drawing.Size(448, 72);
-			this.groupBoxEgShaderParams.TabIndex = 41;
-			this.groupBoxEgShaderParams.TabStop = false;
-			this.groupBoxEgShaderParams.Text = "Shader Params";
-			this.toolTip1.SetToolTip(this.groupBoxEgShaderParams, "Controls the shader params of the refraction effect.");
-			this.numericUpDownEgShaderBump.DecimalPlaces = 3;
-			this.numericUpDownEgShaderBump.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownEgShaderBump.Location = new System.Drawing.Point(328, 40);
-			this.numericUpDownEgShaderBump.Maximum = new decimal(new int[] {
-																																			 8,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownEgShaderBump.Name = "numericUpDownEgShaderBump";
-			this.numericUpDownEgShaderBump.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgShaderBump.TabIndex = 11;
-			this.numericUpDownEgShaderBump.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgShaderBump.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgShaderScale.DecimalPlaces = 3;
-			this.numericUpDownEgShaderScale.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownEgShaderScale.Location = new System.Drawing.Point(200, 40);
-			this.numericUpDownEgShaderScale.Maximum = new decimal(new int[] {
-																																				999,
-																																				0,
-																																				0,
-																																				0});
-			this.numericUpDownEgShaderScale.Name = "numericUpDownEgShaderScale";
-			this.numericUpDownEgShaderScale.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgShaderScale.TabIndex = 7;
-			this.numericUpDownEgShaderScale.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgShaderScale.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgShaderMaxZ.DecimalPlaces = 3;
-			this.numericUpDownEgShaderMaxZ.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownEgShaderMaxZ.Location = new System.Drawing.Point(136, 40);
-			this.numericUpDownEgShaderMaxZ.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownEgShaderMaxZ.Minimum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 -2147483648});
-			this.numericUpDownEgShaderMaxZ.Name = "numericUpDownEgShaderMaxZ";
-			this.numericUpDownEgShaderMaxZ.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgShaderMaxZ.TabIndex = 5;
-			this.numericUpDownEgShaderMaxZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgShaderMaxZ.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgShaderMinZ.DecimalPlaces = 3;
-			this.numericUpDownEgShaderMinZ.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownEgShaderMinZ.Location = new System.Drawing.Point(72, 40);
-			this.numericUpDownEgShaderMinZ.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownEgShaderMinZ.Minimum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 -2147483648});
-			this.numericUpDownEgShaderMinZ.Name = "numericUpDownEgShaderMinZ";
-			this.numericUpDownEgShaderMinZ.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgShaderMinZ.TabIndex = 3;
-			this.numericUpDownEgShaderMinZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgShaderMinZ.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgShaderSpeed.DecimalPlaces = 3;
-			this.numericUpDownEgShaderSpeed.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownEgShaderSpeed.Location = new System.Drawing.Point(8, 40);
-			this.numericUpDownEgShaderSpeed.Maximum = new decimal(new int[] {
-																																				999,
-																																				0,
-																																				0,
-																																				0});
-			this.numericUpDownEgShaderSpeed.Name = "numericUpDownEgShaderSpeed";
-			this.numericUpDownEgShaderSpeed.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgShaderSpeed.TabIndex = 1;
-			this.numericUpDownEgShaderSpeed.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgShaderSpeed.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.comboBoxEgShaderSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxEgShaderSize.Items.AddRange(new object[] {
-																																"64",
-																																"128",
-																																"256",
-																																"512",
-																																"1024"});
-			this.comboBoxEgShaderSize.Location = new System.Drawing.Point(264, 40);
-			this.comboBoxEgShaderSize.Name = "comboBoxEgShaderSize";
-			this.comboBoxEgShaderSize.Size = new System.Drawing.Size(56, 21);
-			this.comboBoxEgShaderSize.TabIndex = 9;
-			this.comboBoxEgShaderSize.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
-			this.buttonEgShaderDefaultValues.Location = new System.Drawing.Point(392, 16);
-			this.buttonEgShaderDefaultValues.Name = "buttonEgShaderDefaultValues";
-			this.buttonEgShaderDefaultValues.Size = new System.Drawing.Size(48, 44);
-			this.buttonEgShaderDefaultValues.TabIndex = 12;
-			this.buttonEgShaderDefaultValues.Text = "Default Values";
-			this.toolTip1.SetToolTip(this.buttonEgShaderDefaultValues, "Sets the Default Values. HIGHLY RECOMMENDED !");
-			this.buttonEgShaderDefaultValues.Click += new System.EventHandler(this.buttonEgShaderDefaultValues_Click);
-			this.label95.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label95.Location = new System.Drawing.Point(328, 16);
-			this.label95.Name = "label95";
-			this.label95.Size = new System.Drawing.Size(56, 24);
-			this.label95.TabIndex = 10;
-			this.label95.Text = "Bump";
-			this.label95.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label95, "Bump power value to use. This will enhance even more the relief of the surface.");
-			this.label96.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label96.Location = new System.Drawing.Point(264, 16);
-			this.label96.Name = "label96";
-			this.label96.Size = new System.Drawing.Size(56, 24);
-			this.label96.TabIndex = 8;
-			this.label96.Text = "Size";
-			this.label96.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label96, "Size of the refraction texture to generate. Bigger textures will need more CPU t" +
-					"ime and VRAM.");
-			this.label97.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label97.Location = new System.Drawing.Point(200, 16);
-			this.label97.Name = "label97";
-			this.label97.Size = new System.Drawing.Size(56, 24);
-			this.label97.TabIndex = 6;
-			this.label97.Text = "Scale";
-			this.label97.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label97, "Controls how big or small will be the refraction texture compared to the screen " +
-					"area.");
-			this.label98.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label98.Location = new System.Drawing.Point(136, 16);
-			this.label98.Name = "label98";
-			this.label98.Size = new System.Drawing.Size(56, 24);
-			this.label98.TabIndex = 4;
-			this.label98.Text = "Max Z";
-			this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label98, "Maximum Z value to use in the Perlin3D function.");
-			this.label99.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label99.Location = new System.Drawing.Point(72, 16);
-			this.label99.Name = "label99";
-			this.label99.Size = new System.Drawing.Size(56, 24);
-			this.label99.TabIndex = 2;
-			this.label99.Text = "Min Z";
-			this.label99.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label99, "Minimum Z value to use in the Perlin3D function.");
-			this.label100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label100.Location = new System.Drawing.Point(8, 16);
-			this.label100.Name = "label100";
-			this.label100.Size = new System.Drawing.Size(56, 24);
-			this.label100.TabIndex = 0;
-			this.label100.Text = "Speed";
-			this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label100, "Time in Seconds to complete a loop between MinZ and MaxZ values.");
-			this.groupBoxEgPerlinParams.Controls.Add(this.numericUpDownEgPerlinN);
-			this.groupBoxEgPerlinParams.Controls.Add(this.numericUpDownEgPerlinRange);
-			this.groupBoxEgPerlinParams.Controls.Add(this.numericUpDownEgPerlinOffset);
-			this.groupBoxEgPerlinParams.Controls.Add(this.numericUpDownEgPerlinBeta);
-			this.groupBoxEgPerlinParams.Controls.Add(this.numericUpDownEgPerlinAlpha);
-			this.groupBoxEgPerlinParams.Controls.Add(this.numericUpDownEgPerlinAmplitude);
-			this.groupBoxEgPerlinParams.Controls.Add(this.buttonEgPerlinDefaultValues);
-			this.groupBoxEgPerlinParams.Controls.Add(this.label101);
-			this.groupBoxEgPerlinParams.Controls.Add(this.label102);
-			this.groupBoxEgPerlinParams.Controls.Add(this.label103);
-			this.groupBoxEgPerlinParams.Controls.Add(this.label104);
-			this.groupBoxEgPerlinParams.Controls.Add(this.label105);
-			this.groupBoxEgPerlinParams.Controls.Add(this.label106);
-			this.groupBoxEgPerlinParams.Location = new System.Drawing.Point(8, 48);
-			this.groupBoxEgPerlinParams.Name = "groupBoxEgPerlinParams";
-			this.groupBoxEgPerlinParams.Size = new System.Drawing.Size(448, 72);
-			this.groupBoxEgPerlinParams.TabIndex = 40;
-			this.groupBoxEgPerlinParams.TabStop = false;
-			this.groupBoxEgPerlinParams.Text = "Perlin Params";
-			this.toolTip1.SetToolTip(this.groupBoxEgPerlinParams, "Controls de Perlin Generator params.");
-			this.numericUpDownEgPerlinN.Location = new System.Drawing.Point(328, 40);
-			this.numericUpDownEgPerlinN.Maximum = new decimal(new int[] {
-																																		 999999,
-																																		 0,
-																																		 0,
-																																		 0});
-			this.numericUpDownEgPerlinN.Name = "numericUpDownEgPerlinN";
-			this.numericUpDownEgPerlinN.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgPerlinN.TabIndex = 11;
-			this.numericUpDownEgPerlinN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgPerlinN.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgPerlinRange.DecimalPlaces = 3;
-			this.numericUpDownEgPerlinRange.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownEgPerlinRange.Location = new System.Drawing.Point(264, 40);
-			this.numericUpDownEgPerlinRange.Maximum = new decimal(new int[] {
-																																			999,
-																																			0,
-																																			0,
-																																			0});
-			this.numericUpDownEgPerlinRange.Name = "numericUpDownEgPerlinRange";
-			this.numericUpDownEgPerlinRange.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgPerlinRange.TabIndex = 9;
-			this.numericUpDownEgPerlinRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgPerlinRange.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgPerlinOffset.DecimalPlaces = 3;
-			this.numericUpDownEgPerlinOffset.Increment = new decimal(new int[] {
-																																					 1,
-																																					 0,
-																																					 0,
-																																					 65536});
-			this.numericUpDownEgPerlinOffset.Location = new System.Drawing.Point(200, 40);
-			this.numericUpDownEgPerlinOffset.Maximum = new decimal(new int[] {
-																																				 999,
-																																				 0,
-																																				 0,
-																																				 0});
-			this.numericUpDownEgPerlinOffset.Name = "numericUpDownEgPerlinOffset";
-			this.numericUpDownEgPerlinOffset.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgPerlinOffset.TabIndex = 7;
-			this.numericUpDownEgPerlinOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgPerlinOffset.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgPerlinBeta.DecimalPlaces = 3;
-			this.numericUpDownEgPerlinBeta.Increment = new decimal(new int[] {
-																																				 1,
-																																				 0,
-																																				 0,
-																																				 65536});
-			this.numericUpDownEgPerlinBeta.Location = new System.Drawing.Point(136, 40);
-			this.numericUpDownEgPerlinBeta.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownEgPerlinBeta.Name = "numericUpDownEgPerlinBeta";
-			this.numericUpDownEgPerlinBeta.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgPerlinBeta.TabIndex = 5;
-			this.numericUpDownEgPerlinBeta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgPerlinBeta.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgPerlinAlpha.DecimalPlaces = 3;
-			this.numericUpDownEgPerlinAlpha.Increment = new decimal(new int[] {
-																																					1,
-																																					0,
-																																					0,
-																																					65536});
-			this.numericUpDownEgPerlinAlpha.Location = new System.Drawing.Point(72, 40);
-			this.numericUpDownEgPerlinAlpha.Maximum = new decimal(new int[] {
-																																			 999,
-																																			 0,
-																																			 0,
-																																			 0});
-			this.numericUpDownEgPerlinAlpha.Name = "numericUpDownEgPerlinAlpha";
-			this.numericUpDownEgPerlinAlpha.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgPerlinAlpha.TabIndex = 3;
-			this.numericUpDownEgPerlinAlpha.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgPerlinAlpha.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.numericUpDownEgPerlinAmplitude.DecimalPlaces = 3;
-			this.numericUpDownEgPerlinAmplitude.Increment = new decimal(new int[] {
-																																						1,
-																																						0,
-																																						0,
-																																						65536});
-			this.numericUpDownEgPerlinAmplitude.Location = new System.Drawing.Point(8, 40);
-			this.numericUpDownEgPerlinAmplitude.Maximum = new decimal(new int[] {
-																																					999,
-																																					0,
-																																					0,
-																																					0});
-			this.numericUpDownEgPerlinAmplitude.Name = "numericUpDownEgPerlinAmplitude";
-			this.numericUpDownEgPerlinAmplitude.Size = new System.Drawing.Size(56, 20);
-			this.numericUpDownEgPerlinAmplitude.TabIndex = 1;
-			this.numericUpDownEgPerlinAmplitude.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownEgPerlinAmplitude.ValueChanged += new System.EventHandler(this.cambioValorControles);
-			this.buttonEgPerlinDefaultValues.Location = new System.Drawing.Point(392, 16);
-			this.buttonEgPerlinDefaultValues.Name = "buttonEgPerlinDefaultValues";
-			this.buttonEgPerlinDefaultValues.Size = new System.Drawing.Size(48, 44);
-			this.buttonEgPerlinDefaultValues.TabIndex = 12;
-			this.buttonEgPerlinDefaultValues.Text = "Default Values";
-			this.toolTip1.SetToolTip(this.buttonEgPerlinDefaultValues, "Sets the Default Values. HIGHLY RECOMMENDED !");
-			this.buttonEgPerlinDefaultValues.Click += new System.EventHandler(this.buttonEgPerlinDefaultValues_Click);
-			this.label101.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label101.Location = new System.Drawing.Point(328, 16);
-			this.label101.Name = "label101";
-			this.label101.Size = new System.Drawing.Size(56, 24);
-			this.label101.TabIndex = 10;
-			this.label101.Text = "N";
-			this.label101.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label101, "N is the number of harmonics or iterations. More Iterations will need more CPU tim" +
-					"e.");
-			this.label102.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label102.Location = new System.Drawing.Point(264, 16);
-			this.label102.Name = "label102";
-			this.label102.Size = new System.Drawing.Size(56, 24);
-			this.label102.TabIndex = 8;
-			this.label102.Text = "Range";
-			this.label102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label102, "Range is the difference between the max and min values of the function (using [Mi" +
-					"nZ, MaxZ] domain).");
-			this.label103.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label103.Location = new System.Drawing.Point(200, 16);
-			this.label103.Name = "label103";
-			this.label103.Size = new System.Drawing.Size(56, 24);
-			this.label103.TabIndex = 6;
-			this.label103.Text = "Offset";
-			this.label103.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label103, "Offset is the value to add to make the result a positive value.");
-			this.label104.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label104.Location = new System.Drawing.Point(136, 16);
-			this.label104.Name = "label104";
-			this.label104.Size = new System.Drawing.Size(56, 24);
-			this.label104.TabIndex = 4;
-			this.label104.Text = "Beta";
-			this.label104.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label104, "Beta is the harmonic scaling/spacing of the function.");
-			this.label105.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label105.Location = new System.Drawing.Point(72, 16);
-			this.label105.Name = "label105";
-			this.label105.Size = new System.Drawing.Size(56, 24);
-			this.label105.TabIndex = 2;
-			this.label105.Text = "Alpha";
-			this.label105.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label105, "Alpha is the weight of the sum of harmonics. As it approaches to 1, the function" +
-					" will be noisier.");
-			this.label106.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.label106.Location = new System.Drawing.Point(8, 16);
-			this.label106.Name = "label106";
-			this.label106.Size = new System.Drawing.Size(56, 24);
-			this.label106.TabIndex = 0;
-			this.label106.Text = "Amplitude";
-			this.label106.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.label106, "Amplitude of the wave.");
-			this.comboBoxEnhancedGlass.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxEnhancedGlass.Items.AddRange(new object[] {
-																															 "Default",
-																															 "Fast",
-																															 "Accurate"});
-			this.comboBoxEnhancedGlass.Location = new System.Drawing.Point(64, 16);
-			this.comboBoxEnhancedGlass.Name = "comboBoxEnhancedGlass";
-			this.comboBoxEnhancedGlass.Size = new System.Drawing.Size(264, 21);
-			this.comboBoxEnhancedGlass.TabIndex = 37;
+			this.groupBoxForceAR = new System.Windows.Forms.GroupBox();
+			this.radioButtonForceAR2 = new System.Windows.Forms.RadioButton();
+			this.radioButtonForceAR1 = new System.Windows.Forms.RadioButton();
+			this.radioButtonForceAR0 = new System.Windows.Forms.RadioButton();
+			this.groupBoxForceResolution = new System.Windows.Forms.GroupBox();
+			this.textBoxMBforceResolution = new System.Windows.Forms.TextBox();
+			this.label1 = new System.Windows.Forms.Label();
+			this.textBoxHeight = new System.Windows.Forms.TextBox();
+			this.textBoxWidth = new System.Windows.Forms.TextBox();
+			this.checkBoxForceResolution = new System.Windows.Forms.CheckBox();
+			this.groupBoxCustomRefreshRate = new System.Windows.Forms.GroupBox();
+			this.label3 = new System.Windows.Forms.Label();
+			this.label2 = new System.Windows.Forms.Label();
+			this.textBoxRefreshRateInHz = new System.Windows.Forms.TextBox();
+			this.buttonSaveConfig = new System.Windows.Forms.Button();
+			this.buttonExit = new System.Windows.Forms.Button();
+			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+			this.textBoxMBtotal = new System.Windows.Forms.TextBox();
+			this.buttonUpdate = new System.Windows.Forms.Button();
+			this.comboBoxFSAAsamples = new System.Windows.Forms.ComboBox();
+			this.comboBoxNumBackBuffers = new System.Windows.Forms.ComboBox();
+			this.textBoxHudResizeX = new System.Windows.Forms.TextBox();
+			this.textBoxHudResizeY = new System.Windows.Forms.TextBox();
+			this.hScrollBarHudResizeX = new System.Windows.Forms.HScrollBar();
+			this.hScrollBarHudResizeY = new System.Windows.Forms.HScrollBar();
+			this.textBoxHudBossResizeY = new System.Windows.Forms.TextBox();
+			this.hScrollBarHudBossResizeY = new System.Windows.Forms.HScrollBar();
+			this.textBoxHudBossResizeX = new System.Windows.Forms.TextBox();
+			this.hScrollBarHudBossResizeX = new System.Windows.Forms.HScrollBar();
+			this.textBoxHudBossDisplacementY = new System.Windows.Forms.TextBox();
+			this.hScrollBarHudBossDisplacementY = new System.Windows.Forms.HScrollBar();
+			this.textBoxHudBossDisplacementX = new System.Windows.Forms.TextBox();
+			this.hScrollBarHudBossDisplacementX = new System.Windows.Forms.HScrollBar();
+			this.comboBoxEnhancedWater = new System.Windows.Forms.ComboBox();
+			this.textBoxMBbigWater = new System.Windows.Forms.TextBox();
+			this.comboBoxBigWater = new System.Windows.Forms.ComboBox();
+			this.comboBoxEnhancedBloodField = new System.Windows.Forms.ComboBox();
+			this.textBoxMBbigBloodFields = new System.Windows.Forms.TextBox();
+			this.comboBoxBigBloodField = new System.Windows.Forms.ComboBox();
+			this.comboBoxEnhancedWavePool = new System.Windows.Forms.ComboBox();
+			this.checkBoxOptimizeVertexBuffers = new System.Windows.Forms.CheckBox();
+			this.checkBoxOptimizeVideoMemory = new System.Windows.Forms.CheckBox();
+			this.checkBoxDebugHud = new System.Windows.Forms.CheckBox();
+			this.checkBoxOptimizeClear = new System.Windows.Forms.CheckBox();
+			this.textBoxMBbigReflections = new System.Windows.Forms.TextBox();
+			this.checkBoxBigReflectionsFSAA = new System.Windows.Forms.CheckBox();
+			this.comboBoxBigReflections = new System.Windows.Forms.ComboBox();
+			this.textBoxMBbigShadows = new System.Windows.Forms.TextBox();
+			this.checkBoxBigShadowsFSAA = new System.Windows.Forms.CheckBox();
+			this.comboBoxBigShadows = new System.Windows.Forms.ComboBox();
+			this.groupBoxEwShaderParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownEwShaderBump = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwShaderScale = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwShaderMaxZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwShaderMinZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwShaderSpeed = new System.Windows.Forms.NumericUpDown();
+			this.comboBoxEwShaderSize = new System.Windows.Forms.ComboBox();
+			this.buttonEwShaderDefaultValues = new System.Windows.Forms.Button();
+			this.label16 = new System.Windows.Forms.Label();
+			this.label17 = new System.Windows.Forms.Label();
+			this.label18 = new System.Windows.Forms.Label();
+			this.label19 = new System.Windows.Forms.Label();
+			this.label20 = new System.Windows.Forms.Label();
+			this.label21 = new System.Windows.Forms.Label();
+			this.groupBoxEwPerlinParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownEwPerlinN = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwPerlinRange = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwPerlinOffset = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwPerlinBeta = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwPerlinAlpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEwPerlinAmplitude = new System.Windows.Forms.NumericUpDown();
+			this.buttonEwPerlinDefaultValues = new System.Windows.Forms.Button();
+			this.label10 = new System.Windows.Forms.Label();
+			this.label11 = new System.Windows.Forms.Label();
+			this.label12 = new System.Windows.Forms.Label();
+			this.label13 = new System.Windows.Forms.Label();
+			this.label14 = new System.Windows.Forms.Label();
+			this.label15 = new System.Windows.Forms.Label();
+			this.groupBoxBfShaderParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownBfShaderBump = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfShaderScale = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfShaderMaxZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfShaderMinZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfShaderSpeed = new System.Windows.Forms.NumericUpDown();
+			this.comboBoxBfShaderSize = new System.Windows.Forms.ComboBox();
+			this.buttonBfShaderDefaultValues = new System.Windows.Forms.Button();
+			this.label24 = new System.Windows.Forms.Label();
+			this.label25 = new System.Windows.Forms.Label();
+			this.label26 = new System.Windows.Forms.Label();
+			this.label27 = new System.Windows.Forms.Label();
+			this.label28 = new System.Windows.Forms.Label();
+			this.label29 = new System.Windows.Forms.Label();
+			this.groupBoxBfPerlinParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownBfPerlinN = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfPerlinRange = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfPerlinOffset = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfPerlinBeta = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfPerlinAlpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBfPerlinAmplitude = new System.Windows.Forms.NumericUpDown();
+			this.buttonBfPerlinDefaultValues = new System.Windows.Forms.Button();
+			this.label30 = new System.Windows.Forms.Label();
+			this.label31 = new System.Windows.Forms.Label();
+			this.label32 = new System.Windows.Forms.Label();
+			this.label33 = new System.Windows.Forms.Label();
+			this.label34 = new System.Windows.Forms.Label();
+			this.label35 = new System.Windows.Forms.Label();
+			this.groupBoxWpBlendFactor = new System.Windows.Forms.GroupBox();
+			this.numericUpDownWpc2Alpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpc1Alpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpc2Blue = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpc1Blue = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpc2Green = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpc1Green = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpc2Red = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpc1Red = new System.Windows.Forms.NumericUpDown();
+			this.buttonWpBlendDefaultValues = new System.Windows.Forms.Button();
+			this.label54 = new System.Windows.Forms.Label();
+			this.label53 = new System.Windows.Forms.Label();
+			this.label52 = new System.Windows.Forms.Label();
+			this.label49 = new System.Windows.Forms.Label();
+			this.label50 = new System.Windows.Forms.Label();
+			this.label51 = new System.Windows.Forms.Label();
+			this.groupBoxWpShaderParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownWpShaderBump = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpShaderScale = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpShaderMaxZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpShaderMinZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpShaderSpeed = new System.Windows.Forms.NumericUpDown();
+			this.comboBoxWpShaderSize = new System.Windows.Forms.ComboBox();
+			this.buttonWpShaderDefaultValues = new System.Windows.Forms.Button();
+			this.label37 = new System.Windows.Forms.Label();
+			this.label38 = new System.Windows.Forms.Label();
+			this.label39 = new System.Windows.Forms.Label();
+			this.label40 = new System.Windows.Forms.Label();
+			this.label41 = new System.Windows.Forms.Label();
+			this.label42 = new System.Windows.Forms.Label();
+			this.groupBoxWpPerlinParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownWpPerlinN = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpPerlinRange = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpPerlinOffset = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpPerlinBeta = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpPerlinAlpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownWpPerlinAmplitude = new System.Windows.Forms.NumericUpDown();
+			this.buttonWpPerlinDefaultValues = new System.Windows.Forms.Button();
+			this.label43 = new System.Windows.Forms.Label();
+			this.label44 = new System.Windows.Forms.Label();
+			this.label45 = new System.Windows.Forms.Label();
+			this.label46 = new System.Windows.Forms.Label();
+			this.label47 = new System.Windows.Forms.Label();
+			this.label48 = new System.Windows.Forms.Label();
+			this.textBoxMBwavePool = new System.Windows.Forms.TextBox();
+			this.label57 = new System.Windows.Forms.Label();
+			this.label58 = new System.Windows.Forms.Label();
+			this.label59 = new System.Windows.Forms.Label();
+			this.label60 = new System.Windows.Forms.Label();
+			this.label61 = new System.Windows.Forms.Label();
+			this.label62 = new System.Windows.Forms.Label();
+			this.numericUpDownBenchmarkNumberOfThreads = new System.Windows.Forms.NumericUpDown();
+			this.comboBoxBenchmarkPerlinMethod = new System.Windows.Forms.ComboBox();
+			this.listBoxBechmarkType = new System.Windows.Forms.ListBox();
+			this.label63 = new System.Windows.Forms.Label();
+			this.label64 = new System.Windows.Forms.Label();
+			this.textBoxBenchmarkResults = new System.Windows.Forms.TextBox();
+			this.buttonBenchmarkRun = new System.Windows.Forms.Button();
+			this.checkBoxVSync = new System.Windows.Forms.CheckBox();
+			this.buttonWizard = new System.Windows.Forms.Button();
+			this.checkBoxHDTextures = new System.Windows.Forms.CheckBox();
+			this.checkBoxOptimizeDynamicShadows = new System.Windows.Forms.CheckBox();
+			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.label66 = new System.Windows.Forms.Label();
+			this.numericUpDownHDMemory = new System.Windows.Forms.NumericUpDown();
+			this.label65 = new System.Windows.Forms.Label();
+			this.groupBoxCores = new System.Windows.Forms.GroupBox();
+			this.numericUpDownNumberOfThreads = new System.Windows.Forms.NumericUpDown();
+			this.label55 = new System.Windows.Forms.Label();
+			this.comboBoxSSELevel = new System.Windows.Forms.ComboBox();
+			this.groupBoxSSE = new System.Windows.Forms.GroupBox();
+			this.label56 = new System.Windows.Forms.Label();
+			this.checkBoxLockableBackBuffer = new System.Windows.Forms.CheckBox();
+			this.groupBoxBpShaderParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownBpShaderBump = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpShaderScale = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpShaderMaxZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpShaderMinZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpShaderSpeed = new System.Windows.Forms.NumericUpDown();
+			this.comboBoxBpShaderSize = new System.Windows.Forms.ComboBox();
+			this.buttonBpShaderDefaultValues = new System.Windows.Forms.Button();
+			this.label67 = new System.Windows.Forms.Label();
+			this.label68 = new System.Windows.Forms.Label();
+			this.label69 = new System.Windows.Forms.Label();
+			this.label70 = new System.Windows.Forms.Label();
+			this.label71 = new System.Windows.Forms.Label();
+			this.label72 = new System.Windows.Forms.Label();
+			this.groupBoxBpPerlinParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownBpPerlinN = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpPerlinRange = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpPerlinOffset = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpPerlinBeta = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpPerlinAlpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBpPerlinAmplitude = new System.Windows.Forms.NumericUpDown();
+			this.buttonBpPerlinDefaultValues = new System.Windows.Forms.Button();
+			this.label73 = new System.Windows.Forms.Label();
+			this.label74 = new System.Windows.Forms.Label();
+			this.label75 = new System.Windows.Forms.Label();
+			this.label76 = new System.Windows.Forms.Label();
+			this.label77 = new System.Windows.Forms.Label();
+			this.label78 = new System.Windows.Forms.Label();
+			this.comboBoxEnhancedBloodPool = new System.Windows.Forms.ComboBox();
+			this.textBoxMBbigBloodPools = new System.Windows.Forms.TextBox();
+			this.comboBoxBigBloodPool = new System.Windows.Forms.ComboBox();
+			this.groupBoxAvShaderParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownAvShaderBump = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvShaderScale = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvShaderMaxZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvShaderMinZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvShaderSpeed = new System.Windows.Forms.NumericUpDown();
+			this.comboBoxAvShaderSize = new System.Windows.Forms.ComboBox();
+			this.buttonAvShaderDefaultValues = new System.Windows.Forms.Button();
+			this.label81 = new System.Windows.Forms.Label();
+			this.label82 = new System.Windows.Forms.Label();
+			this.label83 = new System.Windows.Forms.Label();
+			this.label84 = new System.Windows.Forms.Label();
+			this.label85 = new System.Windows.Forms.Label();
+			this.label86 = new System.Windows.Forms.Label();
+			this.groupBoxAvPerlinParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownAvPerlinN = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvPerlinRange = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvPerlinOffset = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvPerlinBeta = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvPerlinAlpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownAvPerlinAmplitude = new System.Windows.Forms.NumericUpDown();
+			this.buttonAvPerlinDefaultValues = new System.Windows.Forms.Button();
+			this.label87 = new System.Windows.Forms.Label();
+			this.label88 = new System.Windows.Forms.Label();
+			this.label89 = new System.Windows.Forms.Label();
+			this.label90 = new System.Windows.Forms.Label();
+			this.label91 = new System.Windows.Forms.Label();
+			this.label92 = new System.Windows.Forms.Label();
+			this.comboBoxEnhancedAuraVision = new System.Windows.Forms.ComboBox();
+			this.textBoxMBbigAura = new System.Windows.Forms.TextBox();
+			this.comboBoxBigAura = new System.Windows.Forms.ComboBox();
+			this.comboBoxBigAuraFSAAfix = new System.Windows.Forms.ComboBox();
+			this.textBoxMBGlass = new System.Windows.Forms.TextBox();
+			this.groupBoxEgShaderParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownEgShaderBump = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgShaderScale = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgShaderMaxZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgShaderMinZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgShaderSpeed = new System.Windows.Forms.NumericUpDown();
+			this.comboBoxEgShaderSize = new System.Windows.Forms.ComboBox();
+			this.buttonEgShaderDefaultValues = new System.Windows.Forms.Button();
+			this.label95 = new System.Windows.Forms.Label();
+			this.label96 = new System.Windows.Forms.Label();
+			this.label97 = new System.Windows.Forms.Label();
+			this.label98 = new System.Windows.Forms.Label();
+			this.label99 = new System.Windows.Forms.Label();
+			this.label100 = new System.Windows.Forms.Label();
+			this.groupBoxEgPerlinParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownEgPerlinN = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgPerlinRange = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgPerlinOffset = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgPerlinBeta = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgPerlinAlpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEgPerlinAmplitude = new System.Windows.Forms.NumericUpDown();
+			this.buttonEgPerlinDefaultValues = new System.Windows.Forms.Button();
+			this.label101 = new System.Windows.Forms.Label();
+			this.label102 = new System.Windows.Forms.Label();
+			this.label103 = new System.Windows.Forms.Label();
+			this.label104 = new System.Windows.Forms.Label();
+			this.label105 = new System.Windows.Forms.Label();
+			this.label106 = new System.Windows.Forms.Label();
+			this.comboBoxEnhancedGlass = new System.Windows.Forms.ComboBox();
+			this.textBoxMBFog = new System.Windows.Forms.TextBox();
+			this.groupBoxEfShaderParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownEfShaderBump = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfShaderScale = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfShaderMaxZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfShaderMinZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfShaderSpeed = new System.Windows.Forms.NumericUpDown();
+			this.comboBoxEfShaderSize = new System.Windows.Forms.ComboBox();
+			this.buttonEfShaderDefaultValues = new System.Windows.Forms.Button();
+			this.label108 = new System.Windows.Forms.Label();
+			this.label109 = new System.Windows.Forms.Label();
+			this.label110 = new System.Windows.Forms.Label();
+			this.label111 = new System.Windows.Forms.Label();
+			this.label112 = new System.Windows.Forms.Label();
+			this.label113 = new System.Windows.Forms.Label();
+			this.groupBoxEfPerlinParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownEfPerlinN = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfPerlinRange = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfPerlinOffset = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfPerlinBeta = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfPerlinAlpha = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownEfPerlinAmplitude = new System.Windows.Forms.NumericUpDown();
+			this.buttonEfPerlinDefaultValues = new System.Windows.Forms.Button();
+			this.label114 = new System.Windows.Forms.Label();
+			this.label115 = new System.Windows.Forms.Label();
+			this.label116 = new System.Windows.Forms.Label();
+			this.label117 = new System.Windows.Forms.Label();
+			this.label118 = new System.Windows.Forms.Label();
+			this.label119 = new System.Windows.Forms.Label();
+			this.comboBoxEnhancedFog = new System.Windows.Forms.ComboBox();
+			this.groupBoxVideoMemory = new System.Windows.Forms.GroupBox();
+			this.groupBoxFSAAsamples = new System.Windows.Forms.GroupBox();
+			this.groupBoxNumBackBuffers = new System.Windows.Forms.GroupBox();
+			this.groupBoxHudResizeWidth = new System.Windows.Forms.GroupBox();
+			this.label4 = new System.Windows.Forms.Label();
+			this.groupBoxHudResizeHeight = new System.Windows.Forms.GroupBox();
+			this.label5 = new System.Windows.Forms.Label();
+			this.tabControl1 = new System.Windows.Forms.TabControl();
+			this.tabPage1 = new System.Windows.Forms.TabPage();
+			this.groupBoxLockableBackBuffer = new System.Windows.Forms.GroupBox();
+			this.groupBoxVSync = new System.Windows.Forms.GroupBox();
+			this.groupBoxOptimizeVertexBuffers = new System.Windows.Forms.GroupBox();
+			this.groupBoxOptimizeVideoMemory = new System.Windows.Forms.GroupBox();
+			this.groupBoxDebugHud = new System.Windows.Forms.GroupBox();
+			this.groupBoxOptimizeBufferClear = new System.Windows.Forms.GroupBox();
+			this.tabPage4 = new System.Windows.Forms.TabPage();
+			this.groupBoxOptimizeDynamicShadows = new System.Windows.Forms.GroupBox();
+			this.groupBoxEnhancedDynamicReflections = new System.Windows.Forms.GroupBox();
+			this.groupBoxEnhancedDynamicShadows = new System.Windows.Forms.GroupBox();
+			this.tabPage2 = new System.Windows.Forms.TabPage();
+			this.tabControl2 = new System.Windows.Forms.TabControl();
+			this.tabPage11 = new System.Windows.Forms.TabPage();
+			this.label36 = new System.Windows.Forms.Label();
+			this.tabPage8 = new System.Windows.Forms.TabPage();
+			this.label9 = new System.Windows.Forms.Label();
+			this.label8 = new System.Windows.Forms.Label();
+			this.tabPage10 = new System.Windows.Forms.TabPage();
+			this.label23 = new System.Windows.Forms.Label();
+			this.label22 = new System.Windows.Forms.Label();
+			this.tabPage12 = new System.Windows.Forms.TabPage();
+			this.label79 = new System.Windows.Forms.Label();
+			this.label80 = new System.Windows.Forms.Label();
+			this.tabPage13 = new System.Windows.Forms.TabPage();
+			this.groupBoxAuraVisionFSAAfix = new System.Windows.Forms.GroupBox();
+			this.label93 = new System.Windows.Forms.Label();
+			this.label94 = new System.Windows.Forms.Label();
+			this.tabPage14 = new System.Windows.Forms.TabPage();
+			this.label107 = new System.Windows.Forms.Label();
+			this.tabPage15 = new System.Windows.Forms.TabPage();
+			this.label120 = new System.Windows.Forms.Label();
+			this.tabPage3 = new System.Windows.Forms.TabPage();
+			this.groupBoxBossHUDdisplacementHeight = new System.Windows.Forms.GroupBox();
+			this.groupBoxBossHUDdisplacementWidth = new System.Windows.Forms.GroupBox();
+			this.groupBoxBossHUDresizeHeight = new System.Windows.Forms.GroupBox();
+			this.label6 = new System.Windows.Forms.Label();
+			this.groupBoxBossHUDresizeWidth = new System.Windows.Forms.GroupBox();
+			this.label7 = new System.Windows.Forms.Label();
+			this.tabPage6 = new System.Windows.Forms.TabPage();
+			this.groupBoxResources = new System.Windows.Forms.GroupBox();
+			this.buttonResourceClearList = new System.Windows.Forms.Button();
+			this.buttonResourceMoveDown = new System.Windows.Forms.Button();
+			this.buttonResourceMoveUp = new System.Windows.Forms.Button();
+			this.buttonResourceRemove = new System.Windows.Forms.Button();
+			this.buttonResourceAdd = new System.Windows.Forms.Button();
+			this.listViewResources = new System.Windows.Forms.ListView();
+			this.columnHeaderPriority = new System.Windows.Forms.ColumnHeader();
+			this.columnHeaderName = new System.Windows.Forms.ColumnHeader();
+			this.columnHeaderPath = new System.Windows.Forms.ColumnHeader();
+			this.contextMenuResource = new System.Windows.Forms.ContextMenu();
+			this.menuItemResourceAdd = new System.Windows.Forms.MenuItem();
+			this.menuItemResourceRemove = new System.Windows.Forms.MenuItem();
+			this.menuItemResourceMoveUp = new System.Windows.Forms.MenuItem();
+			this.menuItemResourceMoveDown = new System.Windows.Forms.MenuItem();
+			this.menuItemResourceClearList = new System.Windows.Forms.MenuItem();
+			this.groupBoxHDTextures = new System.Windows.Forms.GroupBox();
+			this.tabPage7 = new System.Windows.Forms.TabPage();
+			this.tabPage5 = new System.Windows.Forms.TabPage();
+			this.groupBoxBenchmarkCharts = new System.Windows.Forms.GroupBox();
+			this.panelBenchmarkBars = new System.Windows.Forms.Panel();
+			this.groupBoxBenchmarkResults = new System.Windows.Forms.GroupBox();
+			this.groupBoxBenchmarkCustomParams = new System.Windows.Forms.GroupBox();
+			this.numericUpDownBenchmarkIterations = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBenchmarkMaxZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBenchmarkMinZ = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBenchmarkN = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBenchmarkBeta = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownBenchmarkAlpha = new System.Windows.Forms.NumericUpDown();
+			this.groupBoxBenchmarkType = new System.Windows.Forms.GroupBox();
+			this.tabPage9 = new System.Windows.Forms.TabPage();
+			this.groupBox2 = new System.Windows.Forms.GroupBox();
+			this.textBox1 = new System.Windows.Forms.TextBox();
+			this.buttonWriteVideoConfiguration = new System.Windows.Forms.Button();
+			this.buttonTestVideoPlayer = new System.Windows.Forms.Button();
+			this.groupBoxVideoPlayerParams = new System.Windows.Forms.GroupBox();
+			this.textBoxVideoPlayerParams = new System.Windows.Forms.TextBox();
+			this.groupBoxVideoPlayerPath = new System.Windows.Forms.GroupBox();
+			this.buttonSelectVideoPlayerPath = new System.Windows.Forms.Button();
+			this.textBoxVideoPlayerPath = new System.Windows.Forms.TextBox();
+			this.groupBoxSelectVideoPlayer = new System.Windows.Forms.GroupBox();
+			this.radioButtonVP5custom = new System.Windows.Forms.RadioButton();
+			this.radioButtonVP3wmp = new System.Windows.Forms.RadioButton();
+			this.radioButtonVP2mpc = new System.Windows.Forms.RadioButton();
+			this.radioButtonVP1vlc = new System.Windows.Forms.RadioButton();
+			this.buttonRestoreCutscene = new System.Windows.Forms.Button();
+			this.buttonInstallCutscene = new System.Windows.Forms.Button();
+			this.openFileDialogResource = new System.Windows.Forms.OpenFileDialog();
+			this.openFileDialogVideoPlayer = new System.Windows.Forms.OpenFileDialog();
+			this.radioButtonVP4Internal = new System.Windows.Forms.RadioButton();
+			this.groupBoxForceAR.SuspendLayout();
+			this.groupBoxForceResolution.SuspendLayout();
+			this.groupBoxCustomRefreshRate.SuspendLayout();
+			this.groupBoxEwShaderParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwShaderBump)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwShaderScale)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwShaderMaxZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwShaderMinZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwShaderSpeed)).BeginInit();
+			this.groupBoxEwPerlinParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwPerlinN)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwPerlinRange)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwPerlinOffset)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwPerlinBeta)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwPerlinAlpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEwPerlinAmplitude)).BeginInit();
+			this.groupBoxBfShaderParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfShaderBump)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfShaderScale)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfShaderMaxZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfShaderMinZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfShaderSpeed)).BeginInit();
+			this.groupBoxBfPerlinParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfPerlinN)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfPerlinRange)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfPerlinOffset)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfPerlinBeta)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfPerlinAlpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBfPerlinAmplitude)).BeginInit();
+			this.groupBoxWpBlendFactor.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpc2Alpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpc1Alpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpc2Blue)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpc1Blue)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpc2Green)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpc1Green)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpc2Red)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpc1Red)).BeginInit();
+			this.groupBoxWpShaderParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpShaderBump)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpShaderScale)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpShaderMaxZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpShaderMinZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpShaderSpeed)).BeginInit();
+			this.groupBoxWpPerlinParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpPerlinN)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpPerlinRange)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpPerlinOffset)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpPerlinBeta)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpPerlinAlpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownWpPerlinAmplitude)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBenchmarkNumberOfThreads)).BeginInit();
+			this.groupBox1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownHDMemory)).BeginInit();
+			this.groupBoxCores.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownNumberOfThreads)).BeginInit();
+			this.groupBoxSSE.SuspendLayout();
+			this.groupBoxBpShaderParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpShaderBump)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpShaderScale)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpShaderMaxZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpShaderMinZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpShaderSpeed)).BeginInit();
+			this.groupBoxBpPerlinParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpPerlinN)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpPerlinRange)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpPerlinOffset)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpPerlinBeta)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpPerlinAlpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBpPerlinAmplitude)).BeginInit();
+			this.groupBoxAvShaderParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvShaderBump)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvShaderScale)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvShaderMaxZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvShaderMinZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvShaderSpeed)).BeginInit();
+			this.groupBoxAvPerlinParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvPerlinN)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvPerlinRange)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvPerlinOffset)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvPerlinBeta)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvPerlinAlpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownAvPerlinAmplitude)).BeginInit();
+			this.groupBoxEgShaderParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgShaderBump)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgShaderScale)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgShaderMaxZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgShaderMinZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgShaderSpeed)).BeginInit();
+			this.groupBoxEgPerlinParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgPerlinN)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgPerlinRange)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgPerlinOffset)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgPerlinBeta)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgPerlinAlpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEgPerlinAmplitude)).BeginInit();
+			this.groupBoxEfShaderParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfShaderBump)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfShaderScale)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfShaderMaxZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfShaderMinZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfShaderSpeed)).BeginInit();
+			this.groupBoxEfPerlinParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfPerlinN)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfPerlinRange)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfPerlinOffset)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfPerlinBeta)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfPerlinAlpha)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownEfPerlinAmplitude)).BeginInit();
+			this.groupBoxVideoMemory.SuspendLayout();
+			this.groupBoxFSAAsamples.SuspendLayout();
+			this.groupBoxNumBackBuffers.SuspendLayout();
+			this.groupBoxHudResizeWidth.SuspendLayout();
+			this.groupBoxHudResizeHeight.SuspendLayout();
+			this.tabControl1.SuspendLayout();
+			this.tabPage1.SuspendLayout();
+			this.groupBoxLockableBackBuffer.SuspendLayout();
+			this.groupBoxVSync.SuspendLayout();
+			this.groupBoxOptimizeVertexBuffers.SuspendLayout();
+			this.groupBoxOptimizeVideoMemory.SuspendLayout();
+			this.groupBoxDebugHud.SuspendLayout();
+			this.groupBoxOptimizeBufferClear.SuspendLayout();
+			this.tabPage4.SuspendLayout();
+			this.groupBoxOptimizeDynamicShadows.SuspendLayout();
+			this.groupBoxEnhancedDynamicReflections.SuspendLayout();
+			this.groupBoxEnhancedDynamicShadows.SuspendLayout();
+			this.tabPage2.SuspendLayout();
+			this.tabControl2.SuspendLayout();
+			this.tabPage11.SuspendLayout();
+			this.tabPage8.SuspendLayout();
+			this.tabPage10.SuspendLayout();
+			this.tabPage12.SuspendLayout();
+			this.tabPage13.SuspendLayout();
+			this.groupBoxAuraVisionFSAAfix.SuspendLayout();
+			this.tabPage14.SuspendLayout();
+			this.tabPage15.SuspendLayout();
+			this.tabPage3.SuspendLayout();
+			this.groupBoxBossHUDdisplacementHeight.SuspendLayout();
+			this.groupBoxBossHUDdisplacementWidth.SuspendLayout();
+			this.groupBoxBossHUDresizeHeight.SuspendLayout();
+			this.groupBoxBossHUDresizeWidth.SuspendLayout();
+			this.tabPage6.SuspendLayout();
+			this.groupBoxResources.SuspendLayout();
+			this.groupBoxHDTextures.SuspendLayout();
+			this.tabPage7.SuspendLayout();
+			this.tabPage5.SuspendLayout();
+			this.groupBoxBenchmarkCharts.SuspendLayout();
+			this.groupBoxBenchmarkResults.SuspendLayout();
+			this.groupBoxBenchmarkCustomParams.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBenchmarkIterations)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBenchmarkMaxZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBenchmarkMinZ)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBenchmarkN)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBenchmarkBeta)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownBenchmarkAlpha)).BeginInit();
+			this.groupBoxBenchmarkType.SuspendLayout();
+			this.tabPage9.SuspendLayout();
+			this.groupBox2.SuspendLayout();
+			this.groupBoxVideoPlayerParams.SuspendLayout();
+			this.groupBoxVideoPlayerPath.SuspendLayout();
+			this.groupBoxSelectVideoPlayer.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// groupBoxForceAR
+			// 
+			this.groupBoxForceAR.Controls.Add(this.radioButtonForceAR2);
+			this.groupBoxForceAR.Controls.Add(this.radioButtonForceAR1);
+			this.groupBoxForceAR.Controls.Add(this.radioButtonForceAR0);
+			this.groupBoxForceAR.Location = new System.Drawing.Point(8, 64);
+			this.groupBoxForceAR.Name = "groupBoxForceAR";
+			this.groupBoxForceAR.Size = new System.Drawing.Size(232, 48);
+			this.groupBoxForceAR.TabIndex = 1;
+			this.groupBoxForceAR.TabStop = false;
+			this.groupBoxForceAR.Text = "Force Aspect Ratio";
+			this.toolTip1.SetToolTip(this.groupBoxForceAR, "Lets you fix the aspect ratio for widescreen gaming");
+			// 
+			// radioButtonForceAR2
+			// 
+			this.radioButtonForceAR2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.radioButtonForceAR2.Location = new System.Drawing.Point(168, 16);
+			this.radioButtonForceAR2.Name = "radioButtonForceAR2";
+			this.radioButtonForceAR2.Size = new System.Drawing.Size(48, 24);
+			this.radioButtonForceAR2.TabIndex = 2;
+			this.radioButtonForceAR2.Text = "Hor+";
+			this.toolTip1.SetToolTip(this.radioButtonForceAR2, "Expands the horizontal component of the FOV, keeping the vertical. It\'s recommende" +
+					"d for 16:9 or 16:10 resolutions, but, it doesn\'t work properly. Anyway, it\'s my" +
+					" fav method.");
+			this.radioButtonForceAR2.CheckedChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// radioButtonForceAR1
+			// 
+			this.radioButtonForceAR1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.radioButtonForceAR1.Location = new System.Drawing.Point(104, 16);
+			this.radioButtonForceAR1.Name = "radioButtonForceAR1";
+			this.radioButtonForceAR1.Size = new System.Drawing.Size(48, 24);
+			this.radioButtonForceAR1.TabIndex = 1;
+			this.radioButtonForceAR1.Text = "Vert-";
+			this.toolTip1.SetToolTip(this.radioButtonForceAR1, "Decreases the vertical component of the FOV. It\'s recommended for 4:3 or 5:4 reso" +
+					"lutions.");
+			this.radioButtonForceAR1.CheckedChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// radioButtonForceAR0
+			// 
+			this.radioButtonForceAR0.Checked = true;
+			this.radioButtonForceAR0.Location = new System.Drawing.Point(24, 16);
+			this.radioButtonForceAR0.Name = "radioButtonForceAR0";
+			this.radioButtonForceAR0.Size = new System.Drawing.Size(72, 24);
+			this.radioButtonForceAR0.TabIndex = 0;
+			this.radioButtonForceAR0.TabStop = true;
+			this.radioButtonForceAR0.Text = "Disabled";
+			this.toolTip1.SetToolTip(this.radioButtonForceAR0, "Disable Aspect Ratio Fix");
+			this.radioButtonForceAR0.CheckedChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// groupBoxForceResolution
+			// 
+			this.groupBoxForceResolution.Controls.Add(this.textBoxMBforceResolution);
+			this.groupBoxForceResolution.Controls.Add(this.label1);
+			this.groupBoxForceResolution.Controls.Add(this.textBoxHeight);
+			this.groupBoxForceResolution.Controls.Add(this.textBoxWidth);
+			this.groupBoxForceResolution.Controls.Add(this.checkBoxForceResolution);
+			this.groupBoxForceResolution.Location = new System.Drawing.Point(8, 8);
+			this.groupBoxForceResolution.Name = "groupBoxForceResolution";
+			this.groupBoxForceResolution.Size = new System.Drawing.Size(232, 48);
+			this.groupBoxForceResolution.TabIndex = 0;
+			this.groupBoxForceResolution.TabStop = false;
+			this.groupBoxForceResolution.Text = "Force Resolution";
+			this.toolTip1.SetToolTip(this.groupBoxForceResolution, "Lets you force a custom resolution in the game.");
+			// 
+			// textBoxMBforceResolution
+			// 
+			this.textBoxMBforceResolution.Location = new System.Drawing.Point(176, 16);
+			this.textBoxMBforceResolution.Name = "textBoxMBforceResolution";
+			this.textBoxMBforceResolution.ReadOnly = true;
+			this.textBoxMBforceResolution.Size = new System.Drawing.Size(48, 20);
+			this.textBoxMBforceResolution.TabIndex = 3;
+			this.textBoxMBforceResolution.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxMBforceResolution, "Even if you do not use a custom resolution, enter the resolution that you use to" +
+					" calculate the total video memory usage.");
+			// 
+			// label1
+			// 
+			this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.label1.Location = new System.Drawing.Point(48, 16);
+			this.label1.Name = "label1";
+			this.label1.Size = new System.Drawing.Size(16, 16);
+			this.label1.TabIndex = 1;
+			this.label1.Text = "X";
+			this.label1.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+			// 
+			// textBoxHeight
+			// 
+			this.textBoxHeight.Location = new System.Drawing.Point(64, 16);
+			this.textBoxHeight.Name = "textBoxHeight";
+			this.textBoxHeight.Size = new System.Drawing.Size(40, 20);
+			this.textBoxHeight.TabIndex = 2;
+			this.toolTip1.SetToolTip(this.textBoxHeight, "Height in pixels");
+			this.textBoxHeight.TextChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// textBoxWidth
+			// 
+			this.textBoxWidth.Location = new System.Drawing.Point(8, 16);
+			this.textBoxWidth.Name = "textBoxWidth";
+			this.textBoxWidth.Size = new System.Drawing.Size(40, 20);
+			this.textBoxWidth.TabIndex = 0;
+			this.toolTip1.SetToolTip(this.textBoxWidth, "Width in pixels");
+			this.textBoxWidth.TextChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// checkBoxForceResolution
+			// 
+			this.checkBoxForceResolution.Location = new System.Drawing.Point(112, 16);
+			this.checkBoxForceResolution.Name = "checkBoxForceResolution";
+			this.checkBoxForceResolution.Size = new System.Drawing.Size(68, 24);
+			this.checkBoxForceResolution.TabIndex = 2;
+			this.checkBoxForceResolution.Text = "Enabled";
+			this.toolTip1.SetToolTip(this.checkBoxForceResolution, "Check to force a custom resolution in the game");
+			this.checkBoxForceResolution.CheckedChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// groupBoxCustomRefreshRate
+			// 
+			this.groupBoxCustomRefreshRate.Controls.Add(this.label3);
+			this.groupBoxCustomRefreshRate.Controls.Add(this.label2);
+			this.groupBoxCustomRefreshRate.Controls.Add(this.textBoxRefreshRateInHz);
+			this.groupBoxCustomRefreshRate.Location = new System.Drawing.Point(8, 176);
+			this.groupBoxCustomRefreshRate.Name = "groupBoxCustomRefreshRate";
+			this.groupBoxCustomRefreshRate.Size = new System.Drawing.Size(232, 48);
+			this.groupBoxCustomRefreshRate.TabIndex = 3;
+			this.groupBoxCustomRefreshRate.TabStop = false;
+			this.groupBoxCustomRefreshRate.Text = "Custom Refresh Rate";
+			// 
+			// label3
+			// 
+			this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.label3.Location = new System.Drawing.Point(80, 16);
+			this.label3.Name = "label3";
+			this.label3.Size = new System.Drawing.Size(64, 24);
+			this.label3.TabIndex = 21;
+			this.label3.Text = "(0 Disable)";
+			this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			// 
+			// label2
+			// 
+			this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.label2.Location = new System.Drawing.Point(56, 16);
+			this.label2.Name = "label2";
+			this.label2.Size = new System.Drawing.Size(24, 24);
+			this.label2.TabIndex = 20;
+			this.label2.Text = "Hz";
+			this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// textBoxRefreshRateInHz
+			// 
+			this.textBoxRefreshRateInHz.Location = new System.Drawing.Point(24, 16);
+			this.textBoxRefreshRateInHz.Name = "textBoxRefreshRateInHz";
+			this.textBoxRefreshRateInHz.Size = new System.Drawing.Size(32, 20);
+			this.textBoxRefreshRateInHz.TabIndex = 0;
+			this.toolTip1.SetToolTip(this.textBoxRefreshRateInHz, "Allows you to set the refresh rate in Hz of your screen. Useful for CRT users und" +
+					"er Vista.");
+			this.textBoxRefreshRateInHz.TextChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// buttonSaveConfig
+			// 
+			this.buttonSaveConfig.Location = new System.Drawing.Point(8, 384);
+			this.buttonSaveConfig.Name = "buttonSaveConfig";
+			this.buttonSaveConfig.Size = new System.Drawing.Size(176, 32);
+			this.buttonSaveConfig.TabIndex = 0;
+			this.buttonSaveConfig.Text = "Save Config";
+			this.toolTip1.SetToolTip(this.buttonSaveConfig, "Writes actual config to disk.");
+			this.buttonSaveConfig.Click += new System.EventHandler(this.buttonSaveConfig_Click);
+			// 
+			// buttonExit
+			// 
+			this.buttonExit.Location = new System.Drawing.Point(392, 384);
+			this.buttonExit.Name = "buttonExit";
+			this.buttonExit.Size = new System.Drawing.Size(112, 32);
+			this.buttonExit.TabIndex = 3;
+			this.buttonExit.Text = "Exit";
+			this.toolTip1.SetToolTip(this.buttonExit, "Have fun playing with Rayne :)");
+			this.buttonExit.Click += new System.EventHandler(this.buttonExit_Click);
+			// 
+			// toolTip1
+			// 
+			this.toolTip1.AutoPopDelay = 15000;
+			this.toolTip1.InitialDelay = 500;
+			this.toolTip1.ReshowDelay = 100;
+			// 
+			// textBoxMBtotal
+			// 
+			this.textBoxMBtotal.Location = new System.Drawing.Point(8, 16);
+			this.textBoxMBtotal.Name = "textBoxMBtotal";
+			this.textBoxMBtotal.ReadOnly = true;
+			this.textBoxMBtotal.Size = new System.Drawing.Size(72, 20);
+			this.textBoxMBtotal.TabIndex = 0;
+			this.textBoxMBtotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxMBtotal, "Total Video memory usage. The game uses around 64-128MB internally. This is an es" +
+					"timation.");
+			// 
+			// buttonUpdate
+			// 
+			this.buttonUpdate.Location = new System.Drawing.Point(272, 384);
+			this.buttonUpdate.Name = "buttonUpdate";
+			this.buttonUpdate.Size = new System.Drawing.Size(112, 32);
+			this.buttonUpdate.TabIndex = 2;
+			this.buttonUpdate.Text = "Check for Updates";
+			this.toolTip1.SetToolTip(this.buttonUpdate, "Visit the Official Home Page of the patch for support, updates, ...");
+			this.buttonUpdate.Click += new System.EventHandler(this.buttonUpdate_Click);
+			// 
+			// comboBoxFSAAsamples
+			// 
+			this.comboBoxFSAAsamples.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxFSAAsamples.Items.AddRange(new object[] {
+																	 "0",
+																	 "2",
+																	 "4",
+																	 "6",
+																	 "8",
+																	 "10",
+																	 "12",
+																	 "14",
+																	 "16"});
+			this.comboBoxFSAAsamples.Location = new System.Drawing.Point(8, 16);
+			this.comboBoxFSAAsamples.MaxDropDownItems = 16;
+			this.comboBoxFSAAsamples.Name = "comboBoxFSAAsamples";
+			this.comboBoxFSAAsamples.Size = new System.Drawing.Size(216, 21);
+			this.comboBoxFSAAsamples.TabIndex = 0;
+			this.toolTip1.SetToolTip(this.comboBoxFSAAsamples, "Selects the number of color samples for the AA.");
+			this.comboBoxFSAAsamples.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// comboBoxNumBackBuffers
+			// 
+			this.comboBoxNumBackBuffers.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxNumBackBuffers.Items.AddRange(new object[] {
+																		"Default",
+																		"1",
+																		"2",
+																		"3"});
+			this.comboBoxNumBackBuffers.Location = new System.Drawing.Point(8, 16);
+			this.comboBoxNumBackBuffers.MaxDropDownItems = 16;
+			this.comboBoxNumBackBuffers.Name = "comboBoxNumBackBuffers";
+			this.comboBoxNumBackBuffers.Size = new System.Drawing.Size(216, 21);
+			this.comboBoxNumBackBuffers.TabIndex = 0;
+			this.toolTip1.SetToolTip(this.comboBoxNumBackBuffers, resources.GetString("comboBoxNumBackBuffers.ToolTip"));
+			this.comboBoxNumBackBuffers.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// textBoxHudResizeX
+			// 
+			this.textBoxHudResizeX.Location = new System.Drawing.Point(408, 16);
+			this.textBoxHudResizeX.Name = "textBoxHudResizeX";
+			this.textBoxHudResizeX.Size = new System.Drawing.Size(40, 20);
+			this.textBoxHudResizeX.TabIndex = 23;
+			this.textBoxHudResizeX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxHudResizeX, "Percentage of horizontal resize that you want to apply to the  HUD (100% on both," +
+					" disables this feature).");
+			this.textBoxHudResizeX.TextChanged += new System.EventHandler(this.textBoxHudResizeX_TextChanged);
+			// 
+			// textBoxHudResizeY
+			// 
+			this.textBoxHudResizeY.Location = new System.Drawing.Point(408, 16);
+			this.textBoxHudResizeY.Name = "textBoxHudResizeY";
+			this.textBoxHudResizeY.Size = new System.Drawing.Size(40, 20);
+			this.textBoxHudResizeY.TabIndex = 23;
+			this.textBoxHudResizeY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxHudResizeY, "Percentage of vertical resize that you want to apply to the  HUD (100% on both, d" +
+					"isables this feature).");
+			this.textBoxHudResizeY.TextChanged += new System.EventHandler(this.textBoxHudResizeY_TextChanged);
+			// 
+			// hScrollBarHudResizeX
+			// 
+			this.hScrollBarHudResizeX.Location = new System.Drawing.Point(8, 16);
+			this.hScrollBarHudResizeX.Maximum = 400;
+			this.hScrollBarHudResizeX.Name = "hScrollBarHudResizeX";
+			this.hScrollBarHudResizeX.Size = new System.Drawing.Size(392, 20);
+			this.hScrollBarHudResizeX.SmallChange = 5;
+			this.hScrollBarHudResizeX.TabIndex = 22;
+			this.toolTip1.SetToolTip(this.hScrollBarHudResizeX, "Percentage of horizontal resize that you want to apply to the  HUD (100% on both," +
+					" disables this feature).");
+			this.hScrollBarHudResizeX.ValueChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// hScrollBarHudResizeY
+			// 
+			this.hScrollBarHudResizeY.Location = new System.Drawing.Point(8, 16);
+			this.hScrollBarHudResizeY.Maximum = 400;
+			this.hScrollBarHudResizeY.Name = "hScrollBarHudResizeY";
+			this.hScrollBarHudResizeY.Size = new System.Drawing.Size(392, 20);
+			this.hScrollBarHudResizeY.SmallChange = 5;
+			this.hScrollBarHudResizeY.TabIndex = 22;
+			this.toolTip1.SetToolTip(this.hScrollBarHudResizeY, "Percentage of vertical resize that you want to apply to the  HUD (100% on both, d" +
+					"isables this feature).");
+			this.hScrollBarHudResizeY.ValueChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// textBoxHudBossResizeY
+			// 
+			this.textBoxHudBossResizeY.Location = new System.Drawing.Point(408, 16);
+			this.textBoxHudBossResizeY.Name = "textBoxHudBossResizeY";
+			this.textBoxHudBossResizeY.Size = new System.Drawing.Size(40, 20);
+			this.textBoxHudBossResizeY.TabIndex = 23;
+			this.textBoxHudBossResizeY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxHudBossResizeY, "Percentage of vertical resize that you want to apply to the  HUD of the bosses (1" +
+					"00% on both, disables this feature).");
+			this.textBoxHudBossResizeY.TextChanged += new System.EventHandler(this.textBoxHudBossResizeY_TextChanged);
+			// 
+			// hScrollBarHudBossResizeY
+			// 
+			this.hScrollBarHudBossResizeY.Location = new System.Drawing.Point(8, 16);
+			this.hScrollBarHudBossResizeY.Maximum = 400;
+			this.hScrollBarHudBossResizeY.Name = "hScrollBarHudBossResizeY";
+			this.hScrollBarHudBossResizeY.Size = new System.Drawing.Size(392, 20);
+			this.hScrollBarHudBossResizeY.SmallChange = 5;
+			this.hScrollBarHudBossResizeY.TabIndex = 22;
+			this.toolTip1.SetToolTip(this.hScrollBarHudBossResizeY, "Percentage of vertical resize that you want to apply to the  HUD of the bosses (1" +
+					"00% on both, disables this feature).");
+			this.hScrollBarHudBossResizeY.ValueChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// textBoxHudBossResizeX
+			// 
+			this.textBoxHudBossResizeX.Location = new System.Drawing.Point(408, 16);
+			this.textBoxHudBossResizeX.Name = "textBoxHudBossResizeX";
+			this.textBoxHudBossResizeX.Size = new System.Drawing.Size(40, 20);
+			this.textBoxHudBossResizeX.TabIndex = 23;
+			this.textBoxHudBossResizeX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxHudBossResizeX, "Percentage of horizontal resize that you want to apply to the  HUD of the bosses " +
+					"(100% on both, disables this feature).");
+			this.textBoxHudBossResizeX.TextChanged += new System.EventHandler(this.textBoxHudBossResizeX_TextChanged);
+			// 
+			// hScrollBarHudBossResizeX
+			// 
+			this.hScrollBarHudBossResizeX.Location = new System.Drawing.Point(8, 16);
+			this.hScrollBarHudBossResizeX.Maximum = 400;
+			this.hScrollBarHudBossResizeX.Name = "hScrollBarHudBossResizeX";
+			this.hScrollBarHudBossResizeX.Size = new System.Drawing.Size(392, 20);
+			this.hScrollBarHudBossResizeX.SmallChange = 5;
+			this.hScrollBarHudBossResizeX.TabIndex = 22;
+			this.toolTip1.SetToolTip(this.hScrollBarHudBossResizeX, "Percentage of horizontal resize that you want to apply to the  HUD of the bosses " +
+					"(100% on both, disables this feature).");
+			this.hScrollBarHudBossResizeX.ValueChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// textBoxHudBossDisplacementY
+			// 
+			this.textBoxHudBossDisplacementY.Location = new System.Drawing.Point(408, 16);
+			this.textBoxHudBossDisplacementY.Name = "textBoxHudBossDisplacementY";
+			this.textBoxHudBossDisplacementY.Size = new System.Drawing.Size(56, 20);
+			this.textBoxHudBossDisplacementY.TabIndex = 23;
+			this.textBoxHudBossDisplacementY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxHudBossDisplacementY, "Vertical displacement that you want to apply to the  HUD of the bosses.");
+			this.textBoxHudBossDisplacementY.TextChanged += new System.EventHandler(this.textBoxHudBossDisplacementY_TextChanged);
+			// 
+			// hScrollBarHudBossDisplacementY
+			// 
+			this.hScrollBarHudBossDisplacementY.Location = new System.Drawing.Point(8, 16);
+			this.hScrollBarHudBossDisplacementY.Maximum = 4096;
+			this.hScrollBarHudBossDisplacementY.Name = "hScrollBarHudBossDisplacementY";
+			this.hScrollBarHudBossDisplacementY.Size = new System.Drawing.Size(392, 20);
+			this.hScrollBarHudBossDisplacementY.SmallChange = 5;
+			this.hScrollBarHudBossDisplacementY.TabIndex = 22;
+			this.toolTip1.SetToolTip(this.hScrollBarHudBossDisplacementY, "Vertical displacement that you want to apply to the  HUD of the bosses.");
+			this.hScrollBarHudBossDisplacementY.ValueChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// textBoxHudBossDisplacementX
+			// 
+			this.textBoxHudBossDisplacementX.Location = new System.Drawing.Point(408, 16);
+			this.textBoxHudBossDisplacementX.Name = "textBoxHudBossDisplacementX";
+			this.textBoxHudBossDisplacementX.Size = new System.Drawing.Size(56, 20);
+			this.textBoxHudBossDisplacementX.TabIndex = 23;
+			this.textBoxHudBossDisplacementX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxHudBossDisplacementX, "Horizontal displacement that you want to apply to the  HUD of the bosses.");
+			this.textBoxHudBossDisplacementX.TextChanged += new System.EventHandler(this.textBoxHudBossDisplacementX_TextChanged);
+			// 
+			// hScrollBarHudBossDisplacementX
+			// 
+			this.hScrollBarHudBossDisplacementX.Location = new System.Drawing.Point(8, 16);
+			this.hScrollBarHudBossDisplacementX.Maximum = 4096;
+			this.hScrollBarHudBossDisplacementX.Name = "hScrollBarHudBossDisplacementX";
+			this.hScrollBarHudBossDisplacementX.Size = new System.Drawing.Size(392, 20);
+			this.hScrollBarHudBossDisplacementX.SmallChange = 5;
+			this.hScrollBarHudBossDisplacementX.TabIndex = 22;
+			this.toolTip1.SetToolTip(this.hScrollBarHudBossDisplacementX, "Horizontal displacement that you want to apply to the  HUD of the bosses.");
+			this.hScrollBarHudBossDisplacementX.ValueChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// comboBoxEnhancedWater
+			// 
+			this.comboBoxEnhancedWater.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxEnhancedWater.Items.AddRange(new object[] {
+																	   "Default",
+																	   "Refraction",
+																	   "Refraction & Bump"});
+			this.comboBoxEnhancedWater.Location = new System.Drawing.Point(272, 16);
+			this.comboBoxEnhancedWater.Name = "comboBoxEnhancedWater";
+			this.comboBoxEnhancedWater.Size = new System.Drawing.Size(120, 21);
+			this.comboBoxEnhancedWater.TabIndex = 1;
+			this.toolTip1.SetToolTip(this.comboBoxEnhancedWater, resources.GetString("comboBoxEnhancedWater.ToolTip"));
+			this.comboBoxEnhancedWater.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// textBoxMBbigWater
+			// 
+			this.textBoxMBbigWater.Location = new System.Drawing.Point(400, 16);
+			this.textBoxMBbigWater.Name = "textBoxMBbigWater";
+			this.textBoxMBbigWater.ReadOnly = true;
+			this.textBoxMBbigWater.Size = new System.Drawing.Size(48, 20);
+			this.textBoxMBbigWater.TabIndex = 2;
+			this.textBoxMBbigWater.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.toolTip1.SetToolTip(this.textBoxMBbigWater, "Video memory used by the Enhanced Water Transparency");
+			// 
+			// comboBoxBigWater
+			// 
+			this.comboBoxBigWater.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxBigWater.Items.AddRange(new object[] {
+																  "Disabled",
+																  "512x512",
+																  "1024x1024",
+																  "2048x2048",
+																  "4096x4096",
+																  "Full Screen Size"});
+			this.comboBoxBigWater.Location = new System.Drawing.Point(80, 16);
+			this.comboBoxBigWater.Name = "comboBoxBigWater";
+			this.comboBoxBigWater.Size = new System.Drawing.Size(120, 21);
+			this.comboBoxBigWater.TabIndex = 0;
+			this.toolTip1.SetToolTip(this.comboBoxBigWater, "Increases the resolution and quality of the transparent water.");
+			this.comboBoxBigWater.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);
+			// 
+			// comboBoxEnhancedBloodField
+			// 
+			this.comboBoxEnhancedBloodField.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.InitializeComponentPart2();
+			this.InitializeComponentPart3();
+			this.InitializeComponentPart4();
+			this.InitializeComponentPart5();
+			this.InitializeComponentPart6();
 		}
 	}
 }
