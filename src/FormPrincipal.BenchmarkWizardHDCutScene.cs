@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using System.Collections;
-using Microsoft.Win32;
 
 public partial class FormPrincipal : Form
 {
@@ -23,8 +22,8 @@ public partial class FormPrincipal : Form
                 perlinMethod = 5;
             int n = (int)numericUpDownBenchmarkN.Value;
             int iterations = (int)numericUpDownBenchmarkIterations.Value;
-            float minZ = (float)numericUpDownBenchmarkMaxZ.Value;
-            float maxZ = (float)numericUpDownBenchmarkMinZ.Value;
+            float minZ = (float)numericUpDownBenchmarkMinZ.Value;
+            float maxZ = (float)numericUpDownBenchmarkMaxZ.Value;
             float alpha = (float)numericUpDownBenchmarkAlpha.Value;
             float beta = (float)numericUpDownBenchmarkBeta.Value;
             string progName = "br2perlin.exe";
@@ -44,7 +43,7 @@ public partial class FormPrincipal : Form
             buttonBenchmarkRun.Text = "Running benchmark ... please wait ...";
             buttonBenchmarkRun.Update();
 
-            System.Diagnostics.Process p = new Process();
+            Process p = new Process();
             p.StartInfo.CreateNoWindow = true;
             p.StartInfo.FileName = Path.Combine(getProgramPath(), progName);
             p.StartInfo.UseShellExecute = false;
@@ -52,7 +51,7 @@ public partial class FormPrincipal : Form
             p.OutputDataReceived += new DataReceivedEventHandler(p_OutputDataReceived);
             // The arguments are positional and space-separated, so their order must match what
             // br2perlin.exe expects.
-            p.StartInfo.Arguments = numWT + " " + perlinMethod + " " + maxZ + " " + minZ + " " + alpha + " " + beta + " " + n + " " + iterations;
+            p.StartInfo.Arguments = numWT + " " + perlinMethod + " " + minZ + " " + maxZ + " " + alpha + " " + beta + " " + n + " " + iterations;
             p.Start();
             p.BeginOutputReadLine();
 
@@ -88,14 +87,13 @@ public partial class FormPrincipal : Form
             }
             // The time is rewritten with ',' as the decimal separator before decimal.Parse, which
             // reads it with the es-ES number format, as VarType.parseFloat does.
-            string sAux = s.Replace('.', ',');
-            string[] lava = sAux.Split(new string[] { ", " }, System.StringSplitOptions.None);
+            string[] fields = s.Replace('.', ',').Split(new string[] { ", " }, System.StringSplitOptions.None);
             // -1 means nothing parsed. A bad line leaves the error text in the results box and
             // draws no chart.
             decimal num = -1;
             try {
-                if (lava.Length > 0) {
-                    num = decimal.Parse(lava[0], new System.Globalization.CultureInfo("es-ES"));
+                if (fields.Length > 0) {
+                    num = decimal.Parse(fields[0], new System.Globalization.CultureInfo("es-ES"));
                 }
             } catch {
                 textBoxBenchmarkResults.Text = "Error Launching the Benchmark !";
@@ -112,20 +110,20 @@ public partial class FormPrincipal : Form
                 // them. The new result sits in the last slot, so it is always among them, with a
                 // difference of 0. Example: references 10, 20, 30, 40, 50, 60 and a result of 33
                 // mark 33, 30, 40, 20 and 50.
-                for (int fo = 0; fo < 5; fo++) {
-                    decimal mx = decimal.MaxValue;
-                    int mx_j = -1;
+                for (int pick = 0; pick < 5; pick++) {
+                    decimal minDif = decimal.MaxValue;
+                    int minDif_j = -1;
                     for (int j = 0; j < config.benchScores.Length; j++) {
                         if (!config.benchScores[j].mark) {
                             decimal dif = Math.Abs(num - config.benchScores[j].tiempo);
-                            if (dif < mx) {
-                                mx = dif;
-                                mx_j = j;
+                            if (dif < minDif) {
+                                minDif = dif;
+                                minDif_j = j;
                             }
                         }
                     }
-                    if (mx_j != -1) {
-                        config.benchScores[mx_j].mark = true;
+                    if (minDif_j != -1) {
+                        config.benchScores[minDif_j].mark = true;
                     }
                 }
 
@@ -135,7 +133,7 @@ public partial class FormPrincipal : Form
                 // once it is taken. This leaves shown[4] as the slowest of the five, and the chart
                 // uses it as the full bar length. In the example, shown becomes 20, 30, 33, 40, 50
                 // and every bar is scaled against 50.
-                for (int fo = 0; fo < 5; fo++) {
+                for (int pick = 0; pick < shown.Length; pick++) {
                     decimal mn = decimal.MaxValue;
                     int mn_j = -1;
                     for (int j = 0; j < config.benchScores.Length; j++) {
@@ -145,7 +143,7 @@ public partial class FormPrincipal : Form
                         }
                     }
                     if (mn_j != -1) {
-                        shown[fo] = config.benchScores[mn_j];
+                        shown[pick] = config.benchScores[mn_j];
                         config.benchScores[mn_j].mark = false;
                     }
                 }
@@ -157,11 +155,11 @@ public partial class FormPrincipal : Form
                 config.benchScores[config.benchScores.Length - 1].mark = true;
 
                 if (listBoxBechmarkType.SelectedIndex >= 0 && listBoxBechmarkType.SelectedIndex < config.benches.Length) {
-                    for (int i = 0; i < 5; i++) {
+                    for (int i = 0; i < shown.Length; i++) {
                         UserControlBenchmarkLine ubl = new UserControlBenchmarkLine(
                             shown[i].titulo,
                             0,
-                            shown[4].tiempo,
+                            shown[shown.Length - 1].tiempo,
                             shown[i].tiempo,
                             shown[i].mark ? Color.Red : (i % 2 == 0) ? Color.Blue : Color.DarkBlue
                         );
@@ -277,9 +275,7 @@ public partial class FormPrincipal : Form
 
         private void dropResource(string path, bool showErrors) {
             string programPath = getProgramPath() + Path.DirectorySeparatorChar;
-            string fileName;
-
-            fileName = Path.GetFileName(path);
+            string fileName = Path.GetFileName(path);
             // Files under the program folder are stored relative to it, using a case-insensitive
             // prefix match.
             if (path.ToLower().IndexOf(programPath.ToLower()) == 0) {
@@ -310,8 +306,7 @@ public partial class FormPrincipal : Form
             // Removing from the highest index down keeps the lower selected indices valid while
             // items are deleted.
             for (int i = listViewResources.SelectedIndices.Count - 1; i >= 0; i--) {
-                int index = listViewResources.SelectedIndices[i];
-                listViewResources.Items.RemoveAt(index);
+                listViewResources.Items.RemoveAt(listViewResources.SelectedIndices[i]);
             }
             // The first column holds the 1-based position and must be renumbered after any change.
             reOrderResources();
@@ -439,11 +434,9 @@ public partial class FormPrincipal : Form
 
         private void listViewResources_DragDrop(object sender, DragEventArgs e) {
             if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
-                if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
-                    string[] a = (string[])e.Data.GetData(DataFormats.FileDrop);
-                    for (int i = 0; i < a.Length; i++) {
-                        dropResource(a[i]);
-                    }
+                string[] a = (string[])e.Data.GetData(DataFormats.FileDrop);
+                for (int i = 0; i < a.Length; i++) {
+                    dropResource(a[i]);
                 }
             } else if (e.Data.GetDataPresent("System.Windows.Forms.ListViewItem")) {
 
