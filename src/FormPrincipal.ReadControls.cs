@@ -337,7 +337,6 @@ namespace br2fsaaConfig
             //Enhanced effects MB
             int wp_size = (config.enhancedWavePool > 1) ? config.wpShaderParams_Size
                  * config.wpShaderParams_Size * 4 * 2 : 0; //multiplicado x2 por los canales + mipmaps
-            int total_wp = wp_size;
 
             // Water, blood field and blood pool surfaces count only when their matching big effect
             // is also on. Wave pool, handled just above, needs a level above 1, not above 0. Each
@@ -345,41 +344,35 @@ namespace br2fsaaConfig
             // 524,288 bytes.
             int ew_size = (config.enhancedWater > 0 && config.bigWater > 0) ? config.ewShaderParams_Size 
                 * config.ewShaderParams_Size * 4 * 2 : 0; //multiplicado x2 por los canales + mipmaps
-            int total_ew = ew_size;
 
             int bf_size = (config.enhancedBloodField > 0 && config.bigBloodField > 0) ? config.bfShaderParams_Size 
                 * config.bfShaderParams_Size * 4 * 2 : 0; //multiplicado x2 por los canales + mipmaps
-            int total_bf = bf_size;
 
             int bp_size = (config.enhancedBloodPool > 0 && config.bigBlood > 0) ? config.bpShaderParams_Size 
                 * config.bpShaderParams_Size * 4 * 2 : 0; //multiplicado x2 por los canales + mipmaps
-            int total_bp = bp_size;
 
             int av_size = (config.enhancedAuraVision > 0) ? config.avShaderParams_Size
                 * config.avShaderParams_Size * 4 * 2 : 0; //multiplicado x2 por los canales + mipmaps
-            int total_av = av_size;
 
             // Glass is not doubled and fog uses only 2 bytes per texel, so 256 gives 262,144 and
             // 131,072 bytes.
             int eg_size = (config.enhancedGlass > 0) ? config.egShaderParams_Size
                 * config.egShaderParams_Size * 4 : 0;
-            int total_eg = eg_size;
 
             int ef_size = (config.enhancedFog > 0) ? config.efShaderParams_Size * config.efShaderParams_Size * 2 : 0;
-            int total_ef = ef_size;
 
             int totalMem = wp_size + ew_size + bf_size + bp_size + av_size + eg_size + ef_size;
 
             // These are folded into the per-effect figures only after mbTotal was built from them.
             // This keeps totalMem from being counted twice. Moving these lines above the total
             // would double-count them.
-            config.mbBigWater += total_ew;
-            config.mbBigBloodField += total_bf;
-            config.mbBigBlood += total_bp;
-            config.mbWavePool = total_wp;
-            config.mbBigAura += total_av;
-            config.mbGlass = total_eg;
-            config.mbFog = total_ef;
+            config.mbBigWater += ew_size;
+            config.mbBigBloodField += bf_size;
+            config.mbBigBlood += bp_size;
+            config.mbWavePool = wp_size;
+            config.mbBigAura += av_size;
+            config.mbGlass = eg_size;
+            config.mbFog = ef_size;
 
             config.mbTotal += totalMem;
 

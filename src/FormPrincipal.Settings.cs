@@ -65,7 +65,7 @@ namespace br2fsaaConfig {
             hScrollBarHudBossDisplacementY.Value = config.resizeHudBossYoff;
             textBoxHudBossDisplacementY.Text = config.resizeHudBossYoff.ToString ();
             comboBoxSSELevel.SelectedIndex = config.sseLevel;
-            numericUpDownNumberOfThreads.Value = (decimal)config.numWorkerThreads;
+            numericUpDownNumberOfThreads.Value = config.numWorkerThreads;
             comboBoxEnhancedWavePool.SelectedIndex = config.enhancedWavePool;
             // The wave pool's Perlin and shader groups need enhancedWavePool above 1, while its
             // blend factors need only above 0.
@@ -75,7 +75,7 @@ namespace br2fsaaConfig {
             numericUpDownWpPerlinBeta.Value = (decimal)config.wpPerlinParams_Beta;
             numericUpDownWpPerlinOffset.Value = (decimal)config.wpPerlinParams_Offset;
             numericUpDownWpPerlinRange.Value = (decimal)config.wpPerlinParams_Range;
-            numericUpDownWpPerlinN.Value = (decimal)config.wpPerlinParams_N;
+            numericUpDownWpPerlinN.Value = config.wpPerlinParams_N;
             groupBoxWpShaderParams.Enabled = (config.enhancedWavePool > 1);
             numericUpDownWpShaderSpeed.Value = (decimal)config.wpShaderParams_Speed;
             numericUpDownWpShaderMinZ.Value = (decimal)config.wpShaderParams_MinZ;
@@ -104,7 +104,7 @@ namespace br2fsaaConfig {
             numericUpDownEwPerlinBeta.Value = (decimal)config.ewPerlinParams_Beta;
             numericUpDownEwPerlinOffset.Value = (decimal)config.ewPerlinParams_Offset;
             numericUpDownEwPerlinRange.Value = (decimal)config.ewPerlinParams_Range;
-            numericUpDownEwPerlinN.Value = (decimal)config.ewPerlinParams_N;
+            numericUpDownEwPerlinN.Value = config.ewPerlinParams_N;
             groupBoxEwShaderParams.Enabled = ((config.enhancedWater > 0) && (config.bigWater > 0));
             numericUpDownEwShaderSpeed.Value = (decimal)config.ewShaderParams_Speed;
             numericUpDownEwShaderMinZ.Value = (decimal)config.ewShaderParams_MinZ;
@@ -120,7 +120,7 @@ namespace br2fsaaConfig {
             numericUpDownBfPerlinBeta.Value = (decimal)config.bfPerlinParams_Beta;
             numericUpDownBfPerlinOffset.Value = (decimal)config.bfPerlinParams_Offset;
             numericUpDownBfPerlinRange.Value = (decimal)config.bfPerlinParams_Range;
-            numericUpDownBfPerlinN.Value = (decimal)config.bfPerlinParams_N;
+            numericUpDownBfPerlinN.Value = config.bfPerlinParams_N;
             groupBoxBfShaderParams.Enabled = ((config.enhancedBloodField > 0) && (config.bigBloodField > 0));
             numericUpDownBfShaderSpeed.Value = (decimal)config.bfShaderParams_Speed;
             numericUpDownBfShaderMinZ.Value = (decimal)config.bfShaderParams_MinZ;
@@ -131,7 +131,7 @@ namespace br2fsaaConfig {
             textBoxMBwavePool.Text = config.mbWavePool + " MB";
             checkBoxVSync.Checked = (config.vSync > 0);
             checkBoxHDTextures.Checked = (config.rayneHD > 0);
-            numericUpDownHDMemory.Value = (decimal)config.rayneHDmemory;
+            numericUpDownHDMemory.Value = config.rayneHDmemory;
             // The list is cleared and refilled from config.resource so repeated refreshes don't
             // duplicate entries.
             listViewResources.Items.Clear ();
@@ -148,7 +148,7 @@ namespace br2fsaaConfig {
             numericUpDownBpPerlinBeta.Value = (decimal)config.bpPerlinParams_Beta;
             numericUpDownBpPerlinOffset.Value = (decimal)config.bpPerlinParams_Offset;
             numericUpDownBpPerlinRange.Value = (decimal)config.bpPerlinParams_Range;
-            numericUpDownBpPerlinN.Value = (decimal)config.bpPerlinParams_N;
+            numericUpDownBpPerlinN.Value = config.bpPerlinParams_N;
             groupBoxBpShaderParams.Enabled = ((config.enhancedBloodPool > 0) && (config.bigBlood > 0));
             numericUpDownBpShaderSpeed.Value = (decimal)config.bpShaderParams_Speed;
             numericUpDownBpShaderMinZ.Value = (decimal)config.bpShaderParams_MinZ;
@@ -164,7 +164,7 @@ namespace br2fsaaConfig {
             numericUpDownAvPerlinBeta.Value = (decimal)config.avPerlinParams_Beta;
             numericUpDownAvPerlinOffset.Value = (decimal)config.avPerlinParams_Offset;
             numericUpDownAvPerlinRange.Value = (decimal)config.avPerlinParams_Range;
-            numericUpDownAvPerlinN.Value = (decimal)config.avPerlinParams_N;
+            numericUpDownAvPerlinN.Value = config.avPerlinParams_N;
             groupBoxAvShaderParams.Enabled = (config.enhancedAuraVision > 0);
             numericUpDownAvShaderSpeed.Value = (decimal)config.avShaderParams_Speed;
             numericUpDownAvShaderMinZ.Value = (decimal)config.avShaderParams_MinZ;
@@ -181,7 +181,7 @@ namespace br2fsaaConfig {
             numericUpDownEgPerlinBeta.Value = (decimal)config.egPerlinParams_Beta;
             numericUpDownEgPerlinOffset.Value = (decimal)config.egPerlinParams_Offset;
             numericUpDownEgPerlinRange.Value = (decimal)config.egPerlinParams_Range;
-            numericUpDownEgPerlinN.Value = (decimal)config.egPerlinParams_N;
+            numericUpDownEgPerlinN.Value = config.egPerlinParams_N;
             groupBoxEgShaderParams.Enabled = (config.enhancedGlass > 0);
             numericUpDownEgShaderSpeed.Value = (decimal)config.egShaderParams_Speed;
             numericUpDownEgShaderMinZ.Value = (decimal)config.egShaderParams_MinZ;
@@ -198,7 +198,7 @@ namespace br2fsaaConfig {
             numericUpDownEfPerlinBeta.Value = (decimal)config.efPerlinParams_Beta;
             numericUpDownEfPerlinOffset.Value = (decimal)config.efPerlinParams_Offset;
             numericUpDownEfPerlinRange.Value = (decimal)config.efPerlinParams_Range;
-            numericUpDownEfPerlinN.Value = (decimal)config.efPerlinParams_N;
+            numericUpDownEfPerlinN.Value = config.efPerlinParams_N;
             groupBoxEfShaderParams.Enabled = (config.enhancedFog > 0);
             numericUpDownEfShaderSpeed.Value = (decimal)config.efShaderParams_Speed;
             numericUpDownEfShaderMinZ.Value = (decimal)config.efShaderParams_MinZ;
@@ -317,11 +317,11 @@ namespace br2fsaaConfig {
                     // has an empty name, so it never matches a variable.
                     if (i > 1) {
                         l0 = i;
-                        while ((l0 > 0) && ((s [l0 - 1] == ' ') || (s [l0 - 1] == '\x09'))) {
+                        while ((l0 > 0) && ((s [l0 - 1] == ' ') || (s [l0 - 1] == '\t'))) {
                             l0--;
                         }
                         l1 = i + 1;
-                        while ((l1 < s.Length) && ((s [l1] == ' ') || (s [l1] == '\x09'))) {
+                        while ((l1 < s.Length) && ((s [l1] == ' ') || (s [l1] == '\t'))) {
                             l1++;
                         }
                         variable = s.Substring (0, l0);
@@ -331,7 +331,7 @@ namespace br2fsaaConfig {
                         // second word, goes to the trailing part and is kept untouched on save.
                         i = valor.IndexOfAny (new char[] {
                             ' ',
-                                '\x09'
+                                '\t'
                             });
                         if (i != -1) {
                             detras = valor.Substring (i);
@@ -341,7 +341,7 @@ namespace br2fsaaConfig {
                         // so indentation is preserved and only the final word is the key.
                         i = variable.LastIndexOfAny (new char[] {
                             ' ',
-                                '\x09'
+                                '\t'
                             });
                         if (i != -1) {
                             delante = variable.Substring (0, i + 1);
@@ -395,7 +395,6 @@ namespace br2fsaaConfig {
                     config.vars [m].loadDefaultValues ();
                 }
             }
-            return;
         }
         /// <summary>
         /// Guard against re-entry: fijarValoresControles sets control values, and those changes
@@ -509,48 +508,42 @@ namespace br2fsaaConfig {
         /// </summary>
         private void textBoxHudResizeX_TextChanged (object sender, EventArgs e) {
             try {
-                int tmp = int.Parse (textBoxHudResizeX.Text);
-                setScrollBarValue (hScrollBarHudResizeX, tmp);
+                setScrollBarValue (hScrollBarHudResizeX, int.Parse (textBoxHudResizeX.Text));
             } catch {
                 // pass
             }
         }
         private void textBoxHudResizeY_TextChanged (object sender, EventArgs e) {
             try {
-                int tmp = int.Parse (textBoxHudResizeY.Text);
-                setScrollBarValue (hScrollBarHudResizeY, tmp);
+                setScrollBarValue (hScrollBarHudResizeY, int.Parse (textBoxHudResizeY.Text));
             } catch {
                 // pass
             }
         }
         private void textBoxHudBossResizeX_TextChanged (object sender, EventArgs e) {
             try {
-                int tmp = int.Parse (textBoxHudBossResizeX.Text);
-                setScrollBarValue (hScrollBarHudBossResizeX, tmp);
+                setScrollBarValue (hScrollBarHudBossResizeX, int.Parse (textBoxHudBossResizeX.Text));
             } catch {
                 // pass
             }
         }
         private void textBoxHudBossResizeY_TextChanged (object sender, EventArgs e) {
             try {
-                int tmp = int.Parse (textBoxHudBossResizeY.Text);
-                setScrollBarValue (hScrollBarHudBossResizeY, tmp);
+                setScrollBarValue (hScrollBarHudBossResizeY, int.Parse (textBoxHudBossResizeY.Text));
             } catch {
                 // pass
             }
         }
         private void textBoxHudBossDisplacementX_TextChanged (object sender, EventArgs e) {
             try {
-                int tmp = int.Parse (textBoxHudBossDisplacementX.Text);
-                setScrollBarValue (hScrollBarHudBossDisplacementX, tmp);
+                setScrollBarValue (hScrollBarHudBossDisplacementX, int.Parse (textBoxHudBossDisplacementX.Text));
             } catch {
                 // pass
             }
         }
         private void textBoxHudBossDisplacementY_TextChanged (object sender, EventArgs e) {
             try {
-                int tmp = int.Parse (textBoxHudBossDisplacementY.Text);
-                setScrollBarValue (hScrollBarHudBossDisplacementY, tmp);
+                setScrollBarValue (hScrollBarHudBossDisplacementY, int.Parse (textBoxHudBossDisplacementY.Text));
             } catch {
                 // pass
             }
@@ -660,9 +653,9 @@ namespace br2fsaaConfig {
                 numericUpDownBenchmarkBeta.Value = (decimal)config.benches [sel].beta;
                 numericUpDownBenchmarkMaxZ.Value = (decimal)config.benches [sel].maxZ;
                 numericUpDownBenchmarkMinZ.Value = (decimal)config.benches [sel].minZ;
-                numericUpDownBenchmarkIterations.Value = (decimal)config.benches [sel].iterations;
-                numericUpDownBenchmarkN.Value = (decimal)config.benches [sel].n;
-                numericUpDownBenchmarkNumberOfThreads.Value = (decimal)config.benches [sel].threads;
+                numericUpDownBenchmarkIterations.Value = config.benches [sel].iterations;
+                numericUpDownBenchmarkN.Value = config.benches [sel].n;
+                numericUpDownBenchmarkNumberOfThreads.Value = config.benches [sel].threads;
                 // Preset method 0 maps to entry 0, method 3 to entry 1, and any other method to
                 // entry 2.
                 comboBoxBenchmarkPerlinMethod.SelectedIndex = (config.benches [sel].method == 0) ? 0 : ((config.benches [sel].method == 3) ? 1 : 2);
