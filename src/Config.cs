@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using System.Collections;
 
 // Esto es para evitar los "The variable '...' is assigned but its value is never used"
@@ -129,28 +128,28 @@ namespace br2fsaaConfig
 
 
             vars[31] = new VarType_Tupla4f("wpc1", new float[4] 
-                    {1f, 1f, 1f, 1f},                                   // min values
-                    new float[4] {0f, 0f, 0f, 0f},  					// max values <--- max values not used
+                    {1f, 1f, 1f, 1f},                                   // max values
+                    new float[4] {0f, 0f, 0f, 0f},  					// min values
                     new float[4] {1f, 0.5f, 0.5f, 0.45f});              // default values 
 
 
             // _WAVECOLOR2
             vars[32] = new VarType_Tupla4f("wpc2", new float[4] 
                     {1f, 1f, 1f, 1f},
-                    new float[4] {0f, 0f, 0f, 0f},  					// max values <--- max values not used
+                    new float[4] {0f, 0f, 0f, 0f},  					// min values
                     new float[4] {1f, 0.5f, 0.5f, 0.45f});              // default values 
 
             // _WAVEPERLIN
             vars[33] = new VarType_Tupla5f1i("wpPerlinParams",
-                    new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                    new float[5] { 0, 0, 0, 0, 0 },  // max <--- max values not used
+                    new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                    new float[5] { 0, 0, 0, 0, 0 },  // min
                     new float[5] { 25f, 2, 3, 0.8f, 1.451f },         // default
                     32, 1, 8);
 
             // _WAVESHADER
             vars[34] = new VarType_Tupla4f1i1f("wpShaderParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, -999f, -999f, 0, 0 },  // max      <--- max values not used            
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, -999f, -999f, 0, 0 },  // min
                    new float[5] { 20, 1f, 4f, 0.1f, 4 },            // default  
                    1024, 64, 256);
 
@@ -160,15 +159,15 @@ namespace br2fsaaConfig
 
             // _WATERPERLIN
             vars[36] = new VarType_Tupla5f1i("ewPerlinParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, 0, 0, 0, 0 },  // max <--- max values not used
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, 0, 0, 0, 0 },  // min
                    new float[5] { 15f, 1.5f, 3f, 0.917f, 1.943f },         // default
                    32, 1, 8);
 
             // _WATERSHADER
             vars[37] = new VarType_Tupla4f1i1f("ewShaderParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, -999f, -999f, 0, 0 },  // max      <--- max values not used            
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, -999f, -999f, 0, 0 },  // min
                    new float[5] { 20, 1f, 4f, 0.05f, 1 },            // default  
                    1024, 64, 256);
 
@@ -177,15 +176,15 @@ namespace br2fsaaConfig
 
             //_BLOODFIELDPERLIN
             vars[39] = new VarType_Tupla5f1i("bfPerlinParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, 0, 0, 0, 0 },  // max <--- max values not used
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, 0, 0, 0, 0 },  // min
                    new float[5] { 5f, 1f, 3f, 1.613f, 3.147f },         // default
                    32, 1, 4);
 
             // _BLOODFIELDSHADER
             vars[40] = new VarType_Tupla4f1i1f("bfShaderParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, -999f, -999f, 0, 0 },  // max      <--- max values not used            
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, -999f, -999f, 0, 0 },  // min
                    new float[5] { 20, 1f, 4f, 0.05f, 1 },            // default  
                    1024, 64, 256);
 
@@ -210,15 +209,15 @@ namespace br2fsaaConfig
 
             // _BLOODPALETTEPERLIN
             vars[47] = new VarType_Tupla5f1i("bpPerlinParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, 0, 0, 0, 0 },  // max <--- max values not used
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, 0, 0, 0, 0 },  // min
                    new float[5] { 5f, 1.4f, 4f, 1.167f, 2.443f },         // default
                    32, 1, 4);
 
             // _BLOODPALETTESHADER
             vars[48] = new VarType_Tupla4f1i1f("bpShaderParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, -999f, -999f, 0, 0 },  // max      <--- max values not used            
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, -999f, -999f, 0, 0 },  // min
                    new float[5] { 20, 1f, 4f, 0.5f, 1 },            // default  
                    1024, 64, 128);
 
@@ -227,15 +226,15 @@ namespace br2fsaaConfig
 
             // _AURABLOODPERLIN
             vars[50] = new VarType_Tupla5f1i("avPerlinParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, 0, 0, 0, 0 },  // max <--- max values not used
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, 0, 0, 0, 0 },  // min
                    new float[5] { 25f, 2f, 3f, 0.817f, 1.643f },         // default
                    32, 1, 8);
 
             // _AURABLOODSHADER
             vars[51] = new VarType_Tupla4f1i1f("avShaderParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, -999f, -999f, 0, 0 },  // max      <--- max values not used            
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, -999f, -999f, 0, 0 },  // min
                    new float[5] { 5f, 1f, 4f, 0.1f, 1 },            // default  
                    1024, 64, 256);
 
@@ -244,16 +243,16 @@ namespace br2fsaaConfig
 
             // _GLASSPERLIN
             vars[53] = new VarType_Tupla5f1i("egPerlinParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, 0, 0, 0, 0 },  // max <--- max values not used
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, 0, 0, 0, 0 },  // min
                    new float[5] { 1f, 1f, 3f, 2.479f, 4.983f },         // default
                    32, 1, 8);
 
 
             // _GLASSSHADER
             vars[54] = new VarType_Tupla4f1i1f("egShaderParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, -999f, -999f, 0, 0 },  // max      <--- max values not used            
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, -999f, -999f, 0, 0 },  // min
                    new float[5] { 500, 1f, 4f, 1f, 1f },            // default  
                    1024, 64, 1024);
 
@@ -265,15 +264,15 @@ namespace br2fsaaConfig
 
             // _FOGPERLIN
             vars[56] = new VarType_Tupla5f1i("efPerlinParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, 0, 0, 0, 0 },  // max <--- max values not used
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, 0, 0, 0, 0 },  // min
                    new float[5] { 255f, 1.5f, 3f, 0.971f, 1.952f },         // default
                    32, 1, 4);
 
             // _FOGSHADER
             vars[57] = new VarType_Tupla4f1i1f("efShaderParams",
-                   new float[5] { 999f, 999f, 999f, 999f, 999f },// min 
-                   new float[5] { 0, -999f, -999f, 0, 0 },  // max      <--- max values not used            
+                   new float[5] { 999f, 999f, 999f, 999f, 999f },// max
+                   new float[5] { 0, -999f, -999f, 0, 0 },  // min
                    new float[5] { 20f, 1f, 4f, 1f, 1f },            // default  
                    1024, 64, 256);
 
@@ -1419,7 +1418,7 @@ namespace br2fsaaConfig
         {
             get
             {
-                return (ArrayList)((VarType_MultipleString)vars[44]).valores;
+                return ((VarType_MultipleString)vars[44]).valores;
             }
             set
             {

@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-
-using System.Globalization;
-
 
 namespace br2fsaaConfig
 {
@@ -164,14 +160,14 @@ namespace br2fsaaConfig
                 d = (byte)(c | 0x20);
 
                 //Si el caracter es numérico:
-                if (c >= 48 && c <= 57)
+                if (c >= '0' && c <= '9')
                 {
-                    digit = (byte)(c - 48);
+                    digit = (byte)(c - '0');
                 }
                 //Si es alfabético:
-                else if (d >= 97 && d <= 102)
+                else if (d >= 'a' && d <= 'f')
                 {
-                    digit = (byte)(d - 97 + 0xA);
+                    digit = (byte)(d - 'a' + 0xA);
                 }
                 //Si no es ninguno de los anteriores, es inválido.
                 else
@@ -179,7 +175,7 @@ namespace br2fsaaConfig
                     return 0;
                 }
                 //Sumamos el dígito multiplicado por la potencia en curso.
-                total += (uint)digit * factor;
+                total += digit * factor;
                 factor >>= 4;  //Reducimos la potencia en 1 (división por 16).
             }
             return total;
@@ -191,8 +187,7 @@ namespace br2fsaaConfig
         /// </summary>
         public override bool parseValuesString(string s)
         {
-            string ss = s.Replace('.', ',');
-            string[] values = ss.Split(':');
+            string[] values = s.Replace('.', ',').Split(':');
             int tempHex;
             int tempVer;
 
@@ -220,10 +215,7 @@ namespace br2fsaaConfig
         /// </summary>
         public override string getStringOfValues()
         {
-            string s;
-            s = hexString + ":";
-            s += (Convert.ToString(version));
-            return s;
+            return hexString + ":" + Convert.ToString(version);
         }
 
 
@@ -333,8 +325,7 @@ namespace br2fsaaConfig
         /// </summary>
         public override bool parseValuesString(string s)
         {
-            string ss = s.Replace('.', ',');
-            string[] values = ss.Split(':');
+            string[] values = s.Replace('.', ',').Split(':');
             float[] tempF = new float[5];
             int tempI;
             int t;
@@ -361,7 +352,7 @@ namespace br2fsaaConfig
             }
             try
             {
-                tempI = (int)Convert.ToInt32(values[5]);
+                tempI = Convert.ToInt32(values[5]);
             }
             catch
             {

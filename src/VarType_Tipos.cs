@@ -129,8 +129,7 @@ namespace br2fsaaConfig
 			// Swapping every '.' for ',' before parsing means the text is read with a comma as the
 			// decimal mark by parseFloat, so "1.5" and "1,5" both give the same value; ':' stays
 			// free to separate the four components.
-			string s2 = s.Replace ('.', ',');
-			string[] sepValues = s2.Split (new char[] {
+			string[] sepValues = s.Replace ('.', ',').Split (new char[] {
 				':'
 			});
 

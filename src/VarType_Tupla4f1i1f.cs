@@ -76,8 +76,7 @@ namespace br2fsaaConfig
         {
             // Dots become commas before parsing, so parseFloat presumably expects a comma decimal
             // separator; getStringOfValues reverses this so stored text always uses dots.
-            string valsStr = s.Replace(('.'), (','));
-            string[] ss = valsStr.Split(':');
+            string[] ss = s.Replace('.', ',').Split(':');
             float[] tF=new float[5];
             for (int i = 0; i < 5; i++)
             {
