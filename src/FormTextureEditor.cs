@@ -306,9 +306,9 @@ namespace br2fsaaConfig
 			if( hdFolder == null || outputFolder == null ) return;
 			// Slot 0 is unused so the tier number from the list indexes these arrays directly;
 			// tiers are 1 to 3.
-			string[] diacriticSuffix = new string[]{null,"LOW","MEDIUM","HIGH"};
-			string[] hdPath = new string[]{null,Path.Combine(hdFolder,diacriticSuffix[1]),Path.Combine(hdFolder,diacriticSuffix[2]),Path.Combine(hdFolder,diacriticSuffix[3])};
-			string[] outputPath = new string[]{null,Path.Combine(outputFolder,diacriticSuffix[1]),Path.Combine(outputFolder,diacriticSuffix[2]),Path.Combine(outputFolder,diacriticSuffix[3])};
+			string[] tierFolder = new string[]{null,"LOW","MEDIUM","HIGH"};
+			string[] hdPath = new string[]{null,Path.Combine(hdFolder,tierFolder[1]),Path.Combine(hdFolder,tierFolder[2]),Path.Combine(hdFolder,tierFolder[3])};
+			string[] outputPath = new string[]{null,Path.Combine(outputFolder,tierFolder[1]),Path.Combine(outputFolder,tierFolder[2]),Path.Combine(outputFolder,tierFolder[3])};
 			//create directories
 			Directory.CreateDirectory(outputPath[3]);
 			Directory.CreateDirectory(outputPath[2]);
@@ -317,17 +317,17 @@ namespace br2fsaaConfig
 			// Every row in the list is processed, whatever is selected.
 			for (int n = 0; n < listViewTextures.Items.Count; n++)
 			{
-				int d = int.Parse( listViewTextures.Items[n].SubItems[2].Text );
+				int tier = int.Parse( listViewTextures.Items[n].SubItems[2].Text );
 				string fileName = listViewTextures.Items[n].SubItems[0].Text + ".DDS";
 				if( inverted )
 				{
 					// Copies every tier except the row's own, so a tier of 0 copies all three.
-					for (int dd = 1; dd < 4; dd++)
+					for (int otherTier = 1; otherTier < tierFolder.Length; otherTier++)
 					{
-						if( d!=dd )
+						if( tier!=otherTier )
 						{
-							string fname = Path.Combine(hdPath[dd],fileName);
-							string outName = Path.Combine(outputPath[dd],fileName);
+							string fname = Path.Combine(hdPath[otherTier],fileName);
+							string outName = Path.Combine(outputPath[otherTier],fileName);
 							// Missing source files are skipped and existing output files are
 							// overwritten.
 							if( File.Exists(fname) ) File.Copy(fname,outName,true);
@@ -337,10 +337,10 @@ namespace br2fsaaConfig
 				else
 				{
 					// Tier 0 has no folder of its own, so nothing is copied for it.
-					if( d>0 )
+					if( tier>0 )
 					{
-						string fname = Path.Combine(hdPath[d],fileName);
-						string outName = Path.Combine(outputPath[d],fileName);
+						string fname = Path.Combine(hdPath[tier],fileName);
+						string outName = Path.Combine(outputPath[tier],fileName);
 						if( File.Exists(fname) ) File.Copy(fname,outName,true);
 					}
 				}
