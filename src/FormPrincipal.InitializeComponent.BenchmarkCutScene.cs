@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Text;
-using System.IO;
 using System.Windows.Forms;
 
 namespace br2fsaaConfig

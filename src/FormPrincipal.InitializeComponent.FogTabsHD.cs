@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Media;
-using System.Diagnostics;
-using System.IO;
-using System.IO.Compression;
 
 namespace br2fsaaConfig {
 	public partial class FormPrincipal : System.Windows.Forms.Form {

@@ -1,11 +1,7 @@
 using System;
-using System.IO;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Security.Permissions;
-using System.Collections.Generic;
-using System.Text;
 
 namespace br2fsaaConfig
 {
