@@ -13,7 +13,7 @@ public partial class FormPrincipal : System.Windows.Forms.Form
   /// <summary>
   /// Finishes form setup with EndInit/ResumeLayout for every tab; Z fields step 0.1 within ±999.
   /// </summary>
-  private void InitializeComponentPart6() {
+  private void InitializeComponentBenchmarkCutScene() {
     System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPrincipal));
     //
     // tabPage5

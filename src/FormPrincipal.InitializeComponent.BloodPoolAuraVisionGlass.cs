@@ -10,7 +10,7 @@ namespace br2fsaaConfig
 		/// <summary>
 		/// Decimal flags 65536 set scale 1, giving step 0.1; -2147483648 makes minimums -999.
 		/// </summary>
-		void InitializeComponentPart4()
+		void InitializeComponentBloodPoolAuraVisionGlass()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPrincipal));
 			this.groupBoxBpPerlinParams.Text = "Perlin Params";

@@ -11,7 +11,7 @@ namespace br2fsaaConfig
 		/// <summary>
 		/// Decimal arrays: 65536 in the last slot makes 1 into 0.1; the sign bit makes -999.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeComponentEnhancementsWaterBloodFields()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPrincipal));
 			

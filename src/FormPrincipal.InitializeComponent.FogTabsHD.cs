@@ -10,7 +10,7 @@ namespace br2fsaaConfig {
 		/// <summary>
 		/// Decimal bits {1,0,0,65536} give 0.1; {999,0,0,-2147483648} gives -999.
 		/// </summary>
-		private void InitializeComponentPart5() {
+		private void InitializeComponentFogTabsHD() {
 	this.toolTip1.SetToolTip(this.comboBoxEnhancedGlass, "Select the sort of effect that you want to apply to the glass. \'Fast\' avoids a c" +
 			"opy of the backbuffer. \'Accurate\' will draw all the objects behind the glass.");
 	this.comboBoxEnhancedGlass.SelectedIndexChanged += new System.EventHandler(this.cambioValorControles);

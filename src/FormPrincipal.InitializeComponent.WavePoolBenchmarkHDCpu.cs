@@ -7,7 +7,7 @@ namespace br2fsaaConfig
 {
 	public partial class FormPrincipal : System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart3()
+		private void InitializeComponentWavePoolBenchmarkHDCpu()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPrincipal));
 			// 

@@ -992,11 +992,11 @@ namespace br2fsaaConfig
 			// comboBoxEnhancedBloodField
 			// 
 			this.comboBoxEnhancedBloodField.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
+			this.InitializeComponentEnhancementsWaterBloodFields();
+			this.InitializeComponentWavePoolBenchmarkHDCpu();
+			this.InitializeComponentBloodPoolAuraVisionGlass();
+			this.InitializeComponentFogTabsHD();
+			this.InitializeComponentBenchmarkCutScene();
 		}
 	}
 }
