@@ -115,15 +115,15 @@ namespace br2fsaaConfig
         /// </summary>
         public override object getMaxValue(int n)
         {
-            return (0);
+            return 0;
         }
         public override object getMinValue(int n)
         {
-            return (0);
+            return 0;
         }
         public override object getDefaultValue(int n)
         {
-            return (0);
+            return 0;
         }
 
         /// <summary>

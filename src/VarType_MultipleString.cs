@@ -86,7 +86,7 @@ namespace br2fsaaConfig
         {
             if (n < valores.Count && n >= 0)
             {
-                return ((string)(valores[n]));
+                return (string)valores[n];
             }
             return "";
         }
